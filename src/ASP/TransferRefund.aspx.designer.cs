@@ -1,7 +1,6 @@
 namespace ASP {
     
     
-    [System.Runtime.CompilerServices.CompilerGlobalScopeAttribute()]
     public partial class financemod_transferrefund_aspx : global::TransferRefund, System.Web.IHttpHandler {
         
         [System.Diagnostics.DebuggerNonUserCode()]

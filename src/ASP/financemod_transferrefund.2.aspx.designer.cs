@@ -672,5 +672,58 @@ namespace ASP
         private void __BuildControl__control52(System.Web.UI.WebControls.TableItemStyle __ctrl) {
             __ctrl.HorizontalAlign = System.Web.UI.WebControls.HorizontalAlign.Right;
         }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.WebControls.TemplateField __BuildControl__control49() {
+            global::System.Web.UI.WebControls.TemplateField @__ctrl;
+            @__ctrl = new global::System.Web.UI.WebControls.TemplateField();
+            @__ctrl.ItemTemplate = new System.Web.UI.CompiledBindableTemplateBuilder(new System.Web.UI.BuildTemplateMethod(this.__BuildControl__control50), null);
+            @__ctrl.HeaderText = "Balance";
+            @__ctrl.HeaderStyle.BackColor = global::System.Drawing.Color.FromArgb(((int)(((byte)(12)))), ((int)(((byte)(166)))), ((int)(((byte)(202)))));
+            @__ctrl.HeaderStyle.HorizontalAlign = System.Web.UI.WebControls.HorizontalAlign.Center;
+            this.__BuildControl__control52(@__ctrl.ItemStyle);
+            return @__ctrl;
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private void __BuildControl__control15(System.Web.UI.WebControls.DataControlFieldCollection @__ctrl) {
+            @__ctrl.Add(this.__BuildControl__control16());
+            @__ctrl.Add(this.__BuildControl__control21());
+            @__ctrl.Add(this.__BuildControl__control25());
+            @__ctrl.Add(this.__BuildControl__control29());
+            @__ctrl.Add(this.__BuildControl__control33());
+            @__ctrl.Add(this.__BuildControl__control37());
+            @__ctrl.Add(this.__BuildControl__control41());
+            @__ctrl.Add(this.__BuildControl__control45());
+            @__ctrl.Add(this.__BuildControl__control49());
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.WebControls.GridView __BuildControlgridView1() {
+            global::System.Web.UI.WebControls.GridView @__ctrl;
+            @__ctrl = new global::System.Web.UI.WebControls.GridView();
+            this.gridView1 = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "gridView1";
+            @__ctrl.AutoGenerateColumns = false;
+            @__ctrl.GridLines = System.Web.UI.WebControls.GridLines.Both;
+            this.__BuildControl__control15(@__ctrl.Columns);
+            return @__ctrl;
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.HtmlControls.HtmlGenericControl __BuildControldiv_gridView1() {
+            global::System.Web.UI.HtmlControls.HtmlGenericControl @__ctrl;
+            @__ctrl = new global::System.Web.UI.HtmlControls.HtmlGenericControl("div");
+            this.div_gridView1 = @__ctrl;
+            @__ctrl.ID = "div_gridView1";
+            @__ctrl.Visible = false;
+            @__ctrl.Attributes.CssStyle.Value = "float: left; overflow: auto; border-radius: 10px; border: 1px solid Gray; width: 460px; height: 200px;";
+            System.Web.UI.IParserAccessor @__parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                            "));
+            @__parser.AddParsedSubObject(this.__BuildControlgridView1());
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                        "));
+            return @__ctrl;
+        }
     }
 }

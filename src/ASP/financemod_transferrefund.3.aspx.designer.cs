@@ -604,5 +604,316 @@ namespace ASP {
             ((System.Web.UI.IAttributeAccessor)(ctrl)).SetAttribute("onblur", "getname(this.value)");
             return ctrl;
         }
+
+        [System.Diagnostics.DebuggerNonUserCode()]
+        private Label __BuildControllblcoll() {
+            Label ctrl = new Label();
+            this.lblcoll = ctrl;
+            ctrl.ApplyStyleSheetSkin(this);
+            ctrl.ID = "lblcoll";
+            ctrl.Text = "College";
+            return ctrl;
+        }
+
+        [System.Diagnostics.DebuggerNonUserCode()]
+        private Label __BuildControllbl_str4() {
+            Label ctrl = new Label();
+            this.lbl_str4 = ctrl;
+            ctrl.ApplyStyleSheetSkin(this);
+            ctrl.ID = "lbl_str4";
+            ctrl.Text = "";
+            return ctrl;
+        }
+
+        [System.Diagnostics.DebuggerNonUserCode()]
+        private Label __BuildControllbldegre() {
+            Label ctrl = new Label();
+            this.lbldegre = ctrl;
+            ctrl.ApplyStyleSheetSkin(this);
+            ctrl.ID = "lbldegre";
+            ctrl.Text = "Degree";
+            return ctrl;
+        }
+
+        [System.Diagnostics.DebuggerNonUserCode()]
+        private Label __BuildControllbldeptms() {
+            Label ctrl = new Label();
+            this.lbldeptms = ctrl;
+            ctrl.ApplyStyleSheetSkin(this);
+            ctrl.ID = "lbldeptms";
+            ctrl.Text = "Department";
+            return ctrl;
+        }
+
+        [System.Diagnostics.DebuggerNonUserCode()]
+        private Label __BuildControllblsemests() {
+            Label ctrl = new Label();
+            this.lblsemests = ctrl;
+            ctrl.ApplyStyleSheetSkin(this);
+            ctrl.ID = "lblsemests";
+            ctrl.Text = "Semester";
+            return ctrl;
+        }
+
+        [System.Diagnostics.DebuggerNonUserCode()]
+        private TextBox __BuildControltxt_recolg() {
+            TextBox ctrl = new TextBox();
+            this.txt_recolg = ctrl;
+            ctrl.ApplyStyleSheetSkin(this);
+            ctrl.ID = "txt_recolg";
+            ctrl.CssClass = "txtheight5 txtcaps";
+            return ctrl;
+        }
+
+        [System.Diagnostics.DebuggerNonUserCode()]
+        private TextBox __BuildControltxt_rebatch() {
+            TextBox ctrl = new TextBox();
+            this.txt_rebatch = ctrl;
+            ctrl.ApplyStyleSheetSkin(this);
+            ctrl.ID = "txt_rebatch";
+            ctrl.CssClass = "txtheight txtcaps";
+            return ctrl;
+        }
+
+        [System.Diagnostics.DebuggerNonUserCode()]
+        private TextBox __BuildControltxt_restrm() {
+            TextBox ctrl = new TextBox();
+            this.txt_restrm = ctrl;
+            ctrl.ApplyStyleSheetSkin(this);
+            ctrl.ID = "txt_restrm";
+            ctrl.CssClass = "txtheight3 txtcaps";
+            return ctrl;
+        }
+
+        [System.Diagnostics.DebuggerNonUserCode()]
+        private TextBox __BuildControltxt_redegree() {
+            TextBox ctrl = new TextBox();
+            this.txt_redegree = ctrl;
+            ctrl.ApplyStyleSheetSkin(this);
+            ctrl.ID = "txt_redegree";
+            ctrl.CssClass = "txtheight txtcaps";
+            return ctrl;
+        }
+
+        [System.Diagnostics.DebuggerNonUserCode()]
+        private TextBox __BuildControltxt_redept() {
+            TextBox ctrl = new TextBox();
+            this.txt_redept = ctrl;
+            ctrl.ApplyStyleSheetSkin(this);
+            ctrl.ID = "txt_redept";
+            ctrl.CssClass = "txtheight5 txtcaps";
+            return ctrl;
+        }
+
+        [System.Diagnostics.DebuggerNonUserCode()]
+        private TextBox __BuildControltxt_resem() {
+            TextBox ctrl = new TextBox();
+            this.txt_resem = ctrl;
+            ctrl.ApplyStyleSheetSkin(this);
+            ctrl.ID = "txt_resem";
+            ctrl.CssClass = "txtheight txtcaps";
+            return ctrl;
+        }
+
+        [System.Diagnostics.DebuggerNonUserCode()]
+        private TextBox __BuildControltxt_resec() {
+            TextBox ctrl = new TextBox();
+            this.txt_resec = ctrl;
+            ctrl.ApplyStyleSheetSkin(this);
+            ctrl.ID = "txt_resec";
+            ctrl.CssClass = "txtheight txtcaps";
+            return ctrl;
+        }
+
+        [System.Diagnostics.DebuggerNonUserCode()]
+        private DropDownList __BuildControlddl_AmtPerc() {
+            DropDownList ctrl = new DropDownList();
+            this.ddl_AmtPerc = ctrl;
+            ctrl.ApplyStyleSheetSkin(this);
+            ctrl.ID = "ddl_AmtPerc";
+            ctrl.CssClass = "textbox ddlheight";
+            ((System.Web.UI.IAttributeAccessor)(ctrl)).SetAttribute("onchange", "return refundamt()");
+            return ctrl;
+        }
+
+        [System.Diagnostics.DebuggerNonUserCode()]
+        private TextBox __BuildControltxt_AmtPerc() {
+            TextBox ctrl = new TextBox();
+            this.txt_AmtPerc = ctrl;
+            ctrl.ApplyStyleSheetSkin(this);
+            ctrl.ID = "txt_AmtPerc";
+            ctrl.CssClass = "textbox txtheight";
+            ((System.Web.UI.IAttributeAccessor)(ctrl)).SetAttribute("placeholder", "0.00");
+            ((System.Web.UI.IAttributeAccessor)(ctrl)).SetAttribute("onchange", "return refundamt()");
+            ((System.Web.UI.IAttributeAccessor)(ctrl)).SetAttribute("Style", "text-align: right;");
+            return ctrl;
+        }
+
+        [System.Diagnostics.DebuggerNonUserCode()]
+        private AjaxControlToolkit.FilteredTextBoxExtender __BuildControlFilteredTextBoxExtender44() {
+            AjaxControlToolkit.FilteredTextBoxExtender ctrl = new AjaxControlToolkit.FilteredTextBoxExtender();
+            this.FilteredTextBoxExtender44 = ctrl;
+            ctrl.ApplyStyleSheetSkin(this);
+            ctrl.ID = "FilteredTextBoxExtender44";
+            ctrl.TargetControlID = "txt_AmtPerc";
+            ctrl.FilterType = AjaxControlToolkit.FilterTypes.Numbers | AjaxControlToolkit.FilterTypes.Custom;
+            ctrl.ValidChars = ".";
+            return ctrl;
+        }
+
+        [System.Diagnostics.DebuggerNonUserCode()]
+        private CheckBox __BuildControlchk_refCommon() {
+            CheckBox ctrl = new CheckBox();
+            this.chk_refCommon = ctrl;
+            ctrl.ApplyStyleSheetSkin(this);
+            ctrl.ID = "chk_refCommon";
+            ctrl.Text = "Common Ledger";
+            ctrl.AutoPostBack = true;
+            ctrl.CheckedChanged += new System.EventHandler(this.cbxUpdateRefundChecked);
+            return ctrl;
+        }
+
+        [System.Diagnostics.DebuggerNonUserCode()]
+        private AjaxControlToolkit.FilteredTextBoxExtender __BuildControlFilteredTextBoxExtender2() {
+            AjaxControlToolkit.FilteredTextBoxExtender ctrl = new AjaxControlToolkit.FilteredTextBoxExtender();
+            this.FilteredTextBoxExtender2 = ctrl;
+            ctrl.ApplyStyleSheetSkin(this);
+            ctrl.ID = "FilteredTextBoxExtender2";
+            ctrl.TargetControlID = "txt_rename";
+            ctrl.FilterType = AjaxControlToolkit.FilterTypes.Custom | AjaxControlToolkit.FilterTypes.UppercaseLetters | AjaxControlToolkit.FilterTypes.LowercaseLetters;
+            ctrl.ValidChars = " .-";
+            return ctrl;
+        }
+
+        [System.Diagnostics.DebuggerNonUserCode()]
+        private AjaxControlToolkit.AutoCompleteExtender __BuildControlAutoCompleteExtender2() {
+            AjaxControlToolkit.AutoCompleteExtender ctrl = new AjaxControlToolkit.AutoCompleteExtender();
+            this.AutoCompleteExtender2 = ctrl;
+            ctrl.ApplyStyleSheetSkin(this);
+            ctrl.ID = "AutoCompleteExtender2";
+            ctrl.DelimiterCharacters = "";
+            ctrl.Enabled = true;
+            ctrl.ServiceMethod = "Getname";
+            ctrl.MinimumPrefixLength = 0;
+            ctrl.CompletionInterval = 100;
+            ctrl.EnableCaching = false;
+            ctrl.CompletionSetCount = 10;
+            ctrl.ServicePath = "";
+            ctrl.TargetControlID = "txt_rename";
+            ctrl.CompletionListCssClass = "autocomplete_completionListElement";
+            ctrl.CompletionListHighlightedItemCssClass = "autocomplete_highlightedListItem";
+            ctrl.CompletionListItemCssClass = "panelbackground";
+            return ctrl;
+        }
+
+        [System.Diagnostics.DebuggerNonUserCode()]
+        private global::System.Web.UI.HtmlControls.HtmlGenericControl __BuildControldiv_refund() {
+            global::System.Web.UI.HtmlControls.HtmlGenericControl ctrl;
+            ctrl = new global::System.Web.UI.HtmlControls.HtmlGenericControl("div");
+            this.div_refund = ctrl;
+            ctrl.TemplateControl = this;
+            ctrl.ID = "div_refund";
+            ctrl.Visible = false;
+            IParserAccessor __parser = ((IParserAccessor)(ctrl));
+            __parser.AddParsedSubObject(new LiteralControl("\r\n                    <div style=\"float: left;\">\r\n                        <fieldset style=\"width: 430px; border: 1px solid #999999;\">\r\n                            <legend>Student</legend>\r\n                            <table>\r\n                                <tr>\r\n                                    <td>\r\n                                            "));
+            __parser.AddParsedSubObject(this.__BuildControlrbl_rerollno());
+            __parser.AddParsedSubObject(new LiteralControl("\r\n                                        </td>\r\n                                        <td>\r\n                                            "));
+            __parser.AddParsedSubObject(this.__BuildControltxt_rerollno());
+            __parser.AddParsedSubObject(new LiteralControl("\r\n                                            "));
+            __parser.AddParsedSubObject(this.__BuildControlFilteredTextBoxExtender1());
+            __parser.AddParsedSubObject(new LiteralControl("\r\n                                            "));
+            __parser.AddParsedSubObject(this.__BuildControlAutoCompleteExtender1());
+            __parser.AddParsedSubObject(new LiteralControl("\r\n                                            "));
+            __parser.AddParsedSubObject(this.__BuildControlTextBox2());
+            __parser.AddParsedSubObject(new LiteralControl("\r\n                                        </td>\r\n                                        <td rowspan=\"4\">\r\n                                            "));
+            __parser.AddParsedSubObject(this.__BuildControlimage3());
+            __parser.AddParsedSubObject(new LiteralControl("\r\n                                        </td>\r\n                                    </tr>\r\n                                    <tr>\r\n                                        <td>\r\n                                            Name\r\n                                        </td>\r\n                                        <td>\r\n                                            "));
+            __parser.AddParsedSubObject(this.__BuildControltxt_rename());
+            __parser.AddParsedSubObject(new LiteralControl("\r\n                                            "));
+            __parser.AddParsedSubObject(this.__BuildControlFilteredTextBoxExtender2());
+            __parser.AddParsedSubObject(new LiteralControl("\r\n                                            "));
+            __parser.AddParsedSubObject(this.__BuildControlAutoCompleteExtender2());
+            __parser.AddParsedSubObject(new LiteralControl("\r\n                                        </td>\r\n                                    </tr>\r\n                                    <tr>\r\n                                        <td>\r\n                                            Date\r\n                                        </td>\r\n                                        <td>\r\n                                            "));
+            __parser.AddParsedSubObject(this.__BuildControlUpdatePanel1());
+            __parser.AddParsedSubObject(new LiteralControl("\r\n                                        </td>\r\n                                    </tr>\r\n                                    <tr>\r\n                                        <td>\r\n                                            "));
+            __parser.AddParsedSubObject(this.__BuildControllblcoll());
+            __parser.AddParsedSubObject(new LiteralControl("\r\n                                        </td>\r\n                                        <td>\r\n                                            "));
+            __parser.AddParsedSubObject(this.__BuildControltxt_recolg());
+            __parser.AddParsedSubObject(new LiteralControl("\r\n                                        </td>\r\n                                    </tr>\r\n                                    <tr>\r\n                                        <td>\r\n                                            "));
+            __parser.AddParsedSubObject(this.__BuildControllbl_str4());
+            __parser.AddParsedSubObject(new LiteralControl("\r\n                                        </td>\r\n                                        <td>\r\n                                            "));
+            __parser.AddParsedSubObject(this.__BuildControltxt_restrm());
+            __parser.AddParsedSubObject(new LiteralControl("\r\n                                        </td>\r\n                                    </tr>\r\n                                    <tr>\r\n                                        <td>\r\n                                            Batch\r\n                                        </td>\r\n                                        <td>\r\n                                            "));
+            __parser.AddParsedSubObject(this.__BuildControltxt_rebatch());
+            __parser.AddParsedSubObject(new LiteralControl("\r\n                                        </td>\r\n                                    </tr>\r\n                                    <tr>\r\n                                        <td>\r\n                                            "));
+            __parser.AddParsedSubObject(this.__BuildControllbldegre());
+            __parser.AddParsedSubObject(new LiteralControl("\r\n                                        </td>\r\n                                        <td>\r\n                                            "));
+            __parser.AddParsedSubObject(this.__BuildControltxt_redegree());
+            __parser.AddParsedSubObject(new LiteralControl("\r\n                                        </td>\r\n                                    </tr>\r\n                                    <tr>\r\n                                        <td>\r\n                                            "));
+            __parser.AddParsedSubObject(this.__BuildControllbldeptms());
+            __parser.AddParsedSubObject(new LiteralControl("\r\n                                        </td>\r\n                                        <td>\r\n                                            "));
+            __parser.AddParsedSubObject(this.__BuildControltxt_redept());
+            __parser.AddParsedSubObject(new LiteralControl("\r\n                                        </td>\r\n                                    </tr>\r\n                                    <tr>\r\n                                        <td>\r\n                                            "));
+            __parser.AddParsedSubObject(this.__BuildControllblsemests());
+            __parser.AddParsedSubObject(new LiteralControl("\r\n                                        </td>\r\n                                        <td>\r\n                                            "));
+            __parser.AddParsedSubObject(this.__BuildControltxt_resem());
+            __parser.AddParsedSubObject(new LiteralControl("\r\n                                        </td>\r\n                                    </tr>\r\n                                    <tr>\r\n                                        <td>\r\n                                            Section\r\n                                        </td>\r\n                                        <td>\r\n                                            "));
+            __parser.AddParsedSubObject(this.__BuildControltxt_resec());
+            __parser.AddParsedSubObject(new LiteralControl("\r\n                                    </td>\r\n                                </tr>\r\n                            </table>\r\n                        </fieldset>\r\n                    </div>\r\n                    <div style=\"float: left; margin-left: 20px;\">\r\n                        <div style=\"height: 250px; overflow: auto; border-radius: 10px; border: 1px solid Gray;\">\r\n                                            "));
+            __parser.AddParsedSubObject(this.__BuildControlgridView3());
+            __parser.AddParsedSubObject(new LiteralControl("\r\n                        </div>\r\n                        <div>\r\n                                            "));
+            __parser.AddParsedSubObject(this.__BuildControltblgrid3());
+            __parser.AddParsedSubObject(new LiteralControl("\r\n                        </div>\r\n                        <table>\r\n                            <tr>\r\n                                <td>\r\n                                            "));
+            __parser.AddParsedSubObject(this.__BuildControlddl_AmtPerc());
+            __parser.AddParsedSubObject(new LiteralControl("\r\n                                        </td>\r\n                                        <td>\r\n                                            "));
+            __parser.AddParsedSubObject(this.__BuildControltxt_AmtPerc());
+            __parser.AddParsedSubObject(new LiteralControl("\r\n                                            "));
+            __parser.AddParsedSubObject(this.__BuildControlFilteredTextBoxExtender44());
+            __parser.AddParsedSubObject(new LiteralControl("\r\n                                        </td>\r\n                                        <td>\r\n                                            "));
+            __parser.AddParsedSubObject(this.__BuildControlchk_refCommon());
+            __parser.AddParsedSubObject(new LiteralControl("\r\n                                </td>\r\n                            </tr>\r\n                            <tr>\r\n                                <td>\r\n                                            "));
+            __parser.AddParsedSubObject(this.__BuildControllbl_hed());
+            __parser.AddParsedSubObject(new LiteralControl("\r\n                                        </td>\r\n                                        <td>\r\n                                            "));
+            __parser.AddParsedSubObject(this.__BuildControlddl_refheader());
+            __parser.AddParsedSubObject(new LiteralControl("\r\n                                        </td>\r\n                                        <td>\r\n                                            "));
+            __parser.AddParsedSubObject(this.__BuildControllbl_led());
+            __parser.AddParsedSubObject(new LiteralControl("\r\n                                        </td>\r\n                                        <td>\r\n                                            "));
+            __parser.AddParsedSubObject(this.__BuildControlddl_refledger());
+            __parser.AddParsedSubObject(new LiteralControl("\r\n                                </td>\r\n                            </tr>\r\n                            <tr>\r\n                                <td>\r\n                                            Refund Amount\r\n                                        </td>\r\n                                        <td>\r\n                                            "));
+            __parser.AddParsedSubObject(this.__BuildControltxt_reamt());
+            __parser.AddParsedSubObject(new LiteralControl("\r\n                                            "));
+            __parser.AddParsedSubObject(this.__BuildControlfilterextenderre3());
+            __parser.AddParsedSubObject(new LiteralControl("\r\n                                        </td>\r\n                                        <td>\r\n                                            "));
+            __parser.AddParsedSubObject(this.__BuildControlbtn_refund());
+            __parser.AddParsedSubObject(new LiteralControl("\r\n                                </td>\r\n                            </tr>\r\n                        </table>\r\n                    </div>\r\n                "));
+            return ctrl;
+        }
+
+        [System.Diagnostics.DebuggerNonUserCode()]
+        private GridView __BuildControlgridViewHistory() {
+            GridView ctrl = new GridView();
+            this.gridViewHistory = ctrl;
+            ctrl.ApplyStyleSheetSkin(this);
+            ctrl.ID = "gridViewHistory";
+            ctrl.AutoGenerateColumns = true;
+            ctrl.GridLines = GridLines.Both;
+            ctrl.HeaderStyle.BackColor = System.Drawing.Color.FromArgb(12, 166, 202);
+            return ctrl;
+        }
+
+        [System.Diagnostics.DebuggerNonUserCode()]
+        private global::System.Web.UI.HtmlControls.HtmlGenericControl __BuildControldiv_History() {
+            global::System.Web.UI.HtmlControls.HtmlGenericControl ctrl;
+            ctrl = new global::System.Web.UI.HtmlControls.HtmlGenericControl("div");
+            this.div_History = ctrl;
+            ctrl.TemplateControl = this;
+            ctrl.ID = "div_History";
+            ctrl.Visible = false;
+            IParserAccessor __parser = ((IParserAccessor)(ctrl));
+            __parser.AddParsedSubObject(new LiteralControl("\r\n            <fieldset style=\"width: 700px; border: 1px solid #999999;\">\r\n                <legend>Fees Paid History</legend>\r\n                "));
+            __parser.AddParsedSubObject(this.__BuildControlgridViewHistory());
+            __parser.AddParsedSubObject(new LiteralControl("\r\n            </fieldset>\r\n        "));
+            return ctrl;
+        }
     }
 }

@@ -832,5 +832,70 @@ namespace ASP {
             Container = ((System.Web.UI.IDataItemContainer)(@__ctrl.BindingContainer));
             @__ctrl.Text = System.Convert.ToString(this.Eval("YearSem"), System.Globalization.CultureInfo.CurrentCulture);
         }
+
+        [System.Diagnostics.DebuggerNonUserCode()]
+        private System.Web.UI.WebControls.Label __BuildControllbl_reuseroll() {
+            System.Web.UI.WebControls.Label @__ctrl;
+            @__ctrl = new System.Web.UI.WebControls.Label();
+            this.lbl_reuseroll = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "lbl_reuseroll";
+            @__ctrl.Text = "";
+            @__ctrl.Attributes.Add("Style", "color: Red;");
+            @__ctrl.Font.Bold = true;
+            @__ctrl.Font.Size = System.Web.UI.WebControls.FontUnit.Medium;
+            return @__ctrl;
+        }
+
+        [System.Diagnostics.DebuggerNonUserCode()]
+        private System.Web.UI.WebControls.Button __BuildControlbtn_reuserollok() {
+            System.Web.UI.WebControls.Button @__ctrl;
+            @__ctrl = new System.Web.UI.WebControls.Button();
+            this.btn_reuserollok = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "btn_reuserollok";
+            @__ctrl.CssClass = " textbox btn1 comm";
+            @__ctrl.Attributes.Add("Style", "height: 28px; width: 65px;");
+            @__ctrl.Text = "ok";
+            @__ctrl.Click += new System.EventHandler(this.btn_alertclose_Click);
+            return @__ctrl;
+        }
+
+        [System.Diagnostics.DebuggerNonUserCode()]
+        private System.Web.UI.HtmlControls.HtmlGenericControl __BuildControlDiv9() {
+            System.Web.UI.HtmlControls.HtmlGenericControl @__ctrl;
+            @__ctrl = new System.Web.UI.HtmlControls.HtmlGenericControl("div");
+            this.Div9 = @__ctrl;
+            @__ctrl.TemplateControl = this;
+            @__ctrl.ID = "Div9";
+            @__ctrl.Attributes.Add("class", "table");
+            @__ctrl.Attributes.Add("style", @"background-color: White; height: 120px;
+                        width: 238px; border: 5px solid #0CA6CA; border-top: 25px solid #0CA6CA; margin-top: 200px;
+                        border-radius: 10px;");
+            global::System.Web.UI.IParserAccessor @__parser = ((global::System.Web.UI.IParserAccessor)(@__ctrl));
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl(@"
+                        <center>
+                            <table style=""height: 100px; width: 100%"">
+                                <tr>
+                                    <td align=""center"">
+                                        "));
+            @__parser.AddParsedSubObject(this.__BuildControllbl_reuseroll());
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl(@"
+                                    </td>
+                                </tr>
+                                <tr>
+                                    <td>
+                                        <center>
+                                            "));
+            @__parser.AddParsedSubObject(this.__BuildControlbtn_reuserollok());
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl(@"
+                                        </center>
+                                    </td>
+                                </tr>
+                            </table>
+                        </center>
+                    "));
+            return @__ctrl;
+        }
     }
 }

@@ -94,6 +94,79 @@ namespace ASP
             columns.Add(BuildGridAmountField("Excess", "txt_exGrid2", true, "filterextendereex22"));
         }
 
+        private Label BuildGridLabel(string id, string field, bool visible)
+        {
+            Label lbl = new Label();
+            lbl.TemplateControl = this;
+            lbl.ApplyStyleSheetSkin(this);
+            lbl.ID = id;
+            lbl.Visible = visible;
+            lbl.DataBinding += delegate(object sender, System.EventArgs e)
+            {
+                lbl.Text = System.Convert.ToString(DataBinder.Eval(((IDataItemContainer)lbl.BindingContainer).DataItem, field), System.Globalization.CultureInfo.CurrentCulture);
+            };
+            return lbl;
+        }
+
+        /// <summary>
+        /// A read-only column of labels bound to the given fields; the first label shows, the
+        /// others carry hidden keys that the handlers read back from the row.
+        /// </summary>
+        private TemplateField BuildGridLabelField(string headerText, bool alignRight, string id, string field, string hiddenId, string hiddenField)
+        {
+            TemplateField templateField = new TemplateField();
+            templateField.ItemTemplate = new CompiledBindableTemplateBuilder(new BuildTemplateMethod(delegate(Control container)
+            {
+                IParserAccessor parser = container;
+                parser.AddParsedSubObject(new LiteralControl("\r\n                                                "));
+                parser.AddParsedSubObject(BuildGridLabel(id, field, true));
+                if (hiddenId != null)
+                    parser.AddParsedSubObject(BuildGridLabel(hiddenId, hiddenField, false));
+                parser.AddParsedSubObject(new LiteralControl("\r\n                                            "));
+            }), null);
+            templateField.HeaderText = headerText;
+            templateField.HeaderStyle.BackColor = Color.FromArgb(12, 166, 202);
+            templateField.HeaderStyle.HorizontalAlign = HorizontalAlign.Center;
+            if (alignRight)
+                templateField.ItemStyle.HorizontalAlign = HorizontalAlign.Right;
+            return templateField;
+        }
+
+        private TemplateField BuildGridView2Field1()
+        {
+            return BuildGridLabelField("S.No", true, "lbl_sno", "Sno", null, null);
+        }
+
+        private TemplateField BuildGridView2Field2()
+        {
+            return BuildGridLabelField("Year/Semester", false, "lbl_yearsem", "YearSem", "lbl_feecat", "FeeCategory");
+        }
+
+        private TemplateField BuildGridView2Field3()
+        {
+            return BuildGridLabelField("Header", false, "lbl_hdr", "Header", "lbl_hdrid", "HeaderFk");
+        }
+
+        private TemplateField BuildGridView2Field4()
+        {
+            return BuildGridLabelField("Ledger", false, "lbl_lgr", "Ledger", "lbl_lgrid", "LedgerFk");
+        }
+
+        private TemplateField BuildGridView2Field5()
+        {
+            return BuildGridLabelField("Fee Amount", true, "lbl_feeamt", "Total", null, null);
+        }
+
+        private TemplateField BuildGridView2Field6()
+        {
+            return BuildGridLabelField("Total Amount", true, "lbl_totamt", "FeeAmt", null, null);
+        }
+
+        private TemplateField BuildGridView2Field7()
+        {
+            return BuildGridLabelField("Concession", true, "lbl_Concess", "Concession", null, null);
+        }
+
         private GridView BuildGridView2()
         {
             GridView grid = new GridView();

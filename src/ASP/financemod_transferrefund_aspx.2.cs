@@ -555,5 +555,347 @@ namespace ASP {
             __ctrl.Click += new System.EventHandler(this.btn_refund_Click);
             return __ctrl;
         }
+
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.Label __BuildControl__control166() {
+            System.Web.UI.WebControls.Label __ctrl = new System.Web.UI.WebControls.Label();
+            __ctrl.TemplateControl = this;
+            __ctrl.ApplyStyleSheetSkin(this);
+            __ctrl.ID = "lbl_sno";
+            __ctrl.DataBinding += new System.EventHandler(this.__DataBinding__control166);
+            return __ctrl;
+        }
+
+        public void __DataBinding__control166(object sender, System.EventArgs e) {
+            System.Web.UI.WebControls.Label target = ((System.Web.UI.WebControls.Label)(sender));
+            System.Web.UI.IDataItemContainer container = ((System.Web.UI.IDataItemContainer)(target.BindingContainer));
+            target.Text = System.Convert.ToString(this.Eval("Sno"), System.Globalization.CultureInfo.CurrentCulture);
+        }
+
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private void __BuildControl__control165(System.Web.UI.Control __ctrl) {
+            System.Web.UI.IParserAccessor __parser = ((System.Web.UI.IParserAccessor)(__ctrl));
+            __parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                                                        <center>\r\n                                                            "));
+            System.Web.UI.WebControls.Label lbl_sno = this.__BuildControl__control166();
+            __parser.AddParsedSubObject(lbl_sno);
+            __parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                                                        </center>\r\n                                                    "));
+        }
+
+        private void __BuildControl__control167(System.Web.UI.WebControls.TableItemStyle __ctrl) {
+            __ctrl.HorizontalAlign = System.Web.UI.WebControls.HorizontalAlign.Right;
+        }
+
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.TemplateField __BuildControl__control164() {
+            System.Web.UI.WebControls.TemplateField __ctrl = new System.Web.UI.WebControls.TemplateField();
+            System.Web.UI.ITemplate __template_ItemTemplate = new System.Web.UI.CompiledBindableTemplateBuilder(new System.Web.UI.BuildTemplateMethod(this.__BuildControl__control165), null);
+            __ctrl.ItemTemplate = __template_ItemTemplate;
+            __ctrl.HeaderText = "S.No";
+            __ctrl.HeaderStyle.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(12)))), ((int)(((byte)(166)))), ((int)(((byte)(202)))));
+            __ctrl.HeaderStyle.HorizontalAlign = System.Web.UI.WebControls.HorizontalAlign.Center;
+            this.__BuildControl__control167(__ctrl.ItemStyle);
+            return __ctrl;
+        }
+
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.Label __BuildControl__control170() {
+            System.Web.UI.WebControls.Label __ctrl = new System.Web.UI.WebControls.Label();
+            __ctrl.TemplateControl = this;
+            __ctrl.ApplyStyleSheetSkin(this);
+            __ctrl.ID = "lbl_yearsem";
+            __ctrl.DataBinding += new System.EventHandler(this.__DataBinding__control170);
+            return __ctrl;
+        }
+
+        public void __DataBinding__control170(object sender, System.EventArgs e) {
+            System.Web.UI.WebControls.Label target = ((System.Web.UI.WebControls.Label)(sender));
+            System.Web.UI.IDataItemContainer container = ((System.Web.UI.IDataItemContainer)(target.BindingContainer));
+            target.Text = System.Convert.ToString(this.Eval("YearSem"), System.Globalization.CultureInfo.CurrentCulture);
+        }
+
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.Label __BuildControl__control171() {
+            System.Web.UI.WebControls.Label __ctrl = new System.Web.UI.WebControls.Label();
+            __ctrl.TemplateControl = this;
+            __ctrl.ApplyStyleSheetSkin(this);
+            __ctrl.ID = "lbl_feecat";
+            __ctrl.Visible = false;
+            __ctrl.DataBinding += new System.EventHandler(this.__DataBinding__control171);
+            return __ctrl;
+        }
+
+        public void __DataBinding__control171(object sender, System.EventArgs e) {
+            System.Web.UI.WebControls.Label target = ((System.Web.UI.WebControls.Label)(sender));
+            System.Web.UI.IDataItemContainer container = ((System.Web.UI.IDataItemContainer)(target.BindingContainer));
+            target.Text = System.Convert.ToString(this.Eval("FeeCategory"), System.Globalization.CultureInfo.CurrentCulture);
+        }
+
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private void __BuildControl__control169(System.Web.UI.Control __ctrl) {
+            System.Web.UI.IParserAccessor __parser = ((System.Web.UI.IParserAccessor)(__ctrl));
+            __parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                                                        <center>\r\n                                                            "));
+            System.Web.UI.WebControls.Label lbl_yearsem = this.__BuildControl__control170();
+            __parser.AddParsedSubObject(lbl_yearsem);
+            __parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                                                            "));
+            System.Web.UI.WebControls.Label lbl_feecat = this.__BuildControl__control171();
+            __parser.AddParsedSubObject(lbl_feecat);
+            __parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                                                        </center>\r\n                                                    "));
+        }
+
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.TemplateField __BuildControl__control168() {
+            System.Web.UI.WebControls.TemplateField __ctrl = new System.Web.UI.WebControls.TemplateField();
+            System.Web.UI.ITemplate __template_ItemTemplate = new System.Web.UI.CompiledBindableTemplateBuilder(new System.Web.UI.BuildTemplateMethod(this.__BuildControl__control169), null);
+            __ctrl.ItemTemplate = __template_ItemTemplate;
+            __ctrl.HeaderText = "Year/Semester";
+            __ctrl.HeaderStyle.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(12)))), ((int)(((byte)(166)))), ((int)(((byte)(202)))));
+            __ctrl.HeaderStyle.HorizontalAlign = System.Web.UI.WebControls.HorizontalAlign.Center;
+            return __ctrl;
+        }
+
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.Label __BuildControl__control174() {
+            System.Web.UI.WebControls.Label __ctrl = new System.Web.UI.WebControls.Label();
+            __ctrl.TemplateControl = this;
+            __ctrl.ApplyStyleSheetSkin(this);
+            __ctrl.ID = "lbl_hdr";
+            __ctrl.DataBinding += new System.EventHandler(this.__DataBinding__control174);
+            return __ctrl;
+        }
+
+        public void __DataBinding__control174(object sender, System.EventArgs e) {
+            System.Web.UI.WebControls.Label target = ((System.Web.UI.WebControls.Label)(sender));
+            System.Web.UI.IDataItemContainer container = ((System.Web.UI.IDataItemContainer)(target.BindingContainer));
+            target.Text = System.Convert.ToString(this.Eval("Header"), System.Globalization.CultureInfo.CurrentCulture);
+        }
+
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.Label __BuildControl__control175() {
+            System.Web.UI.WebControls.Label __ctrl = new System.Web.UI.WebControls.Label();
+            __ctrl.TemplateControl = this;
+            __ctrl.ApplyStyleSheetSkin(this);
+            __ctrl.ID = "lbl_hdrid";
+            __ctrl.Visible = false;
+            __ctrl.DataBinding += new System.EventHandler(this.__DataBinding__control175);
+            return __ctrl;
+        }
+
+        public void __DataBinding__control175(object sender, System.EventArgs e) {
+            System.Web.UI.WebControls.Label target = ((System.Web.UI.WebControls.Label)(sender));
+            System.Web.UI.IDataItemContainer container = ((System.Web.UI.IDataItemContainer)(target.BindingContainer));
+            target.Text = System.Convert.ToString(this.Eval("HeaderFk"), System.Globalization.CultureInfo.CurrentCulture);
+        }
+
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private void __BuildControl__control173(System.Web.UI.Control __ctrl) {
+            System.Web.UI.IParserAccessor __parser = ((System.Web.UI.IParserAccessor)(__ctrl));
+            __parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                                                        "));
+            System.Web.UI.WebControls.Label lbl_hdr = this.__BuildControl__control174();
+            __parser.AddParsedSubObject(lbl_hdr);
+            __parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                                                            "));
+            System.Web.UI.WebControls.Label lbl_hdrid = this.__BuildControl__control175();
+            __parser.AddParsedSubObject(lbl_hdrid);
+            __parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                                                    "));
+        }
+
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.TemplateField __BuildControl__control172() {
+            System.Web.UI.WebControls.TemplateField __ctrl = new System.Web.UI.WebControls.TemplateField();
+            System.Web.UI.ITemplate __template_ItemTemplate = new System.Web.UI.CompiledBindableTemplateBuilder(new System.Web.UI.BuildTemplateMethod(this.__BuildControl__control173), null);
+            __ctrl.ItemTemplate = __template_ItemTemplate;
+            __ctrl.HeaderText = "Header";
+            __ctrl.HeaderStyle.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(12)))), ((int)(((byte)(166)))), ((int)(((byte)(202)))));
+            __ctrl.HeaderStyle.HorizontalAlign = System.Web.UI.WebControls.HorizontalAlign.Center;
+            return __ctrl;
+        }
+
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.Label __BuildControl__control178() {
+            System.Web.UI.WebControls.Label __ctrl = new System.Web.UI.WebControls.Label();
+            __ctrl.TemplateControl = this;
+            __ctrl.ApplyStyleSheetSkin(this);
+            __ctrl.ID = "lbl_lgr";
+            __ctrl.DataBinding += new System.EventHandler(this.__DataBinding__control178);
+            return __ctrl;
+        }
+
+        public void __DataBinding__control178(object sender, System.EventArgs e) {
+            System.Web.UI.WebControls.Label target = ((System.Web.UI.WebControls.Label)(sender));
+            System.Web.UI.IDataItemContainer container = ((System.Web.UI.IDataItemContainer)(target.BindingContainer));
+            target.Text = System.Convert.ToString(this.Eval("Ledger"), System.Globalization.CultureInfo.CurrentCulture);
+        }
+
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.Label __BuildControl__control179() {
+            System.Web.UI.WebControls.Label __ctrl = new System.Web.UI.WebControls.Label();
+            __ctrl.TemplateControl = this;
+            __ctrl.ApplyStyleSheetSkin(this);
+            __ctrl.ID = "lbl_lgrid";
+            __ctrl.Visible = false;
+            __ctrl.DataBinding += new System.EventHandler(this.__DataBinding__control179);
+            return __ctrl;
+        }
+
+        public void __DataBinding__control179(object sender, System.EventArgs e) {
+            System.Web.UI.WebControls.Label target = ((System.Web.UI.WebControls.Label)(sender));
+            System.Web.UI.IDataItemContainer container = ((System.Web.UI.IDataItemContainer)(target.BindingContainer));
+            target.Text = System.Convert.ToString(this.Eval("LedgerFk"), System.Globalization.CultureInfo.CurrentCulture);
+        }
+
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private void __BuildControl__control177(System.Web.UI.Control __ctrl) {
+            System.Web.UI.IParserAccessor __parser = ((System.Web.UI.IParserAccessor)(__ctrl));
+            __parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                                                        "));
+            System.Web.UI.WebControls.Label lbl_lgr = this.__BuildControl__control178();
+            __parser.AddParsedSubObject(lbl_lgr);
+            __parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                                                            "));
+            System.Web.UI.WebControls.Label lbl_lgrid = this.__BuildControl__control179();
+            __parser.AddParsedSubObject(lbl_lgrid);
+            __parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                                                    "));
+        }
+
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.TemplateField __BuildControl__control176() {
+            System.Web.UI.WebControls.TemplateField __ctrl = new System.Web.UI.WebControls.TemplateField();
+            System.Web.UI.ITemplate __template_ItemTemplate = new System.Web.UI.CompiledBindableTemplateBuilder(new System.Web.UI.BuildTemplateMethod(this.__BuildControl__control177), null);
+            __ctrl.ItemTemplate = __template_ItemTemplate;
+            __ctrl.HeaderText = "Ledger";
+            __ctrl.HeaderStyle.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(12)))), ((int)(((byte)(166)))), ((int)(((byte)(202)))));
+            __ctrl.HeaderStyle.HorizontalAlign = System.Web.UI.WebControls.HorizontalAlign.Center;
+            return __ctrl;
+        }
+
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.Label __BuildControl__control182() {
+            System.Web.UI.WebControls.Label __ctrl = new System.Web.UI.WebControls.Label();
+            __ctrl.TemplateControl = this;
+            __ctrl.ApplyStyleSheetSkin(this);
+            __ctrl.ID = "lbl_feeamt";
+            __ctrl.DataBinding += new System.EventHandler(this.__DataBinding__control182);
+            return __ctrl;
+        }
+
+        public void __DataBinding__control182(object sender, System.EventArgs e) {
+            System.Web.UI.WebControls.Label target = ((System.Web.UI.WebControls.Label)(sender));
+            System.Web.UI.IDataItemContainer container = ((System.Web.UI.IDataItemContainer)(target.BindingContainer));
+            target.Text = System.Convert.ToString(this.Eval("Total"), System.Globalization.CultureInfo.CurrentCulture);
+        }
+
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private void __BuildControl__control181(System.Web.UI.Control __ctrl) {
+            System.Web.UI.IParserAccessor __parser = ((System.Web.UI.IParserAccessor)(__ctrl));
+            __parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                                                        "));
+            System.Web.UI.WebControls.Label lbl_feeamt = this.__BuildControl__control182();
+            __parser.AddParsedSubObject(lbl_feeamt);
+            __parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                                                    "));
+        }
+
+        private void __BuildControl__control183(System.Web.UI.WebControls.TableItemStyle __ctrl) {
+            __ctrl.HorizontalAlign = System.Web.UI.WebControls.HorizontalAlign.Right;
+        }
+
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.TemplateField __BuildControl__control180() {
+            System.Web.UI.WebControls.TemplateField __ctrl = new System.Web.UI.WebControls.TemplateField();
+            System.Web.UI.ITemplate __template_ItemTemplate = new System.Web.UI.CompiledBindableTemplateBuilder(new System.Web.UI.BuildTemplateMethod(this.__BuildControl__control181), null);
+            __ctrl.ItemTemplate = __template_ItemTemplate;
+            __ctrl.HeaderText = "Fee Amount";
+            __ctrl.HeaderStyle.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(12)))), ((int)(((byte)(166)))), ((int)(((byte)(202)))));
+            __ctrl.HeaderStyle.HorizontalAlign = System.Web.UI.WebControls.HorizontalAlign.Center;
+            this.__BuildControl__control183(__ctrl.ItemStyle);
+            return __ctrl;
+        }
+
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.Label __BuildControl__control186() {
+            System.Web.UI.WebControls.Label __ctrl = new System.Web.UI.WebControls.Label();
+            __ctrl.TemplateControl = this;
+            __ctrl.ApplyStyleSheetSkin(this);
+            __ctrl.ID = "lbl_totamt";
+            __ctrl.DataBinding += new System.EventHandler(this.__DataBinding__control186);
+            return __ctrl;
+        }
+
+        public void __DataBinding__control186(object sender, System.EventArgs e) {
+            System.Web.UI.WebControls.Label target = ((System.Web.UI.WebControls.Label)(sender));
+            System.Web.UI.IDataItemContainer container = ((System.Web.UI.IDataItemContainer)(target.BindingContainer));
+            target.Text = System.Convert.ToString(this.Eval("FeeAmt"), System.Globalization.CultureInfo.CurrentCulture);
+        }
+
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private void __BuildControl__control185(System.Web.UI.Control __ctrl) {
+            System.Web.UI.IParserAccessor __parser = ((System.Web.UI.IParserAccessor)(__ctrl));
+            __parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                                                        "));
+            System.Web.UI.WebControls.Label lbl_totamt = this.__BuildControl__control186();
+            __parser.AddParsedSubObject(lbl_totamt);
+            __parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                                                    "));
+        }
+
+        private void __BuildControl__control187(System.Web.UI.WebControls.TableItemStyle __ctrl) {
+            __ctrl.HorizontalAlign = System.Web.UI.WebControls.HorizontalAlign.Right;
+        }
+
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.TemplateField __BuildControl__control184() {
+            System.Web.UI.WebControls.TemplateField __ctrl = new System.Web.UI.WebControls.TemplateField();
+            System.Web.UI.ITemplate __template_ItemTemplate = new System.Web.UI.CompiledBindableTemplateBuilder(new System.Web.UI.BuildTemplateMethod(this.__BuildControl__control185), null);
+            __ctrl.ItemTemplate = __template_ItemTemplate;
+            __ctrl.HeaderText = "Total Amount";
+            __ctrl.HeaderStyle.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(12)))), ((int)(((byte)(166)))), ((int)(((byte)(202)))));
+            __ctrl.HeaderStyle.HorizontalAlign = System.Web.UI.WebControls.HorizontalAlign.Center;
+            this.__BuildControl__control187(__ctrl.ItemStyle);
+            return __ctrl;
+        }
+
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.Label __BuildControl__control190() {
+            System.Web.UI.WebControls.Label __ctrl = new System.Web.UI.WebControls.Label();
+            __ctrl.TemplateControl = this;
+            __ctrl.ApplyStyleSheetSkin(this);
+            __ctrl.ID = "lbl_Concess";
+            __ctrl.DataBinding += new System.EventHandler(this.__DataBinding__control190);
+            return __ctrl;
+        }
+
+        public void __DataBinding__control190(object sender, System.EventArgs e) {
+            System.Web.UI.WebControls.Label target = ((System.Web.UI.WebControls.Label)(sender));
+            System.Web.UI.IDataItemContainer container = ((System.Web.UI.IDataItemContainer)(target.BindingContainer));
+            target.Text = System.Convert.ToString(this.Eval("Concession"), System.Globalization.CultureInfo.CurrentCulture);
+        }
+
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private void __BuildControl__control189(System.Web.UI.Control __ctrl) {
+            System.Web.UI.IParserAccessor __parser = ((System.Web.UI.IParserAccessor)(__ctrl));
+            __parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                                                        "));
+            System.Web.UI.WebControls.Label lbl_Concess = this.__BuildControl__control190();
+            __parser.AddParsedSubObject(lbl_Concess);
+            __parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                                                    "));
+        }
+
+        private void __BuildControl__control191(System.Web.UI.WebControls.TableItemStyle __ctrl) {
+            __ctrl.HorizontalAlign = System.Web.UI.WebControls.HorizontalAlign.Right;
+        }
+
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.TemplateField __BuildControl__control188() {
+            System.Web.UI.WebControls.TemplateField __ctrl = new System.Web.UI.WebControls.TemplateField();
+            System.Web.UI.ITemplate __template_ItemTemplate = new System.Web.UI.CompiledBindableTemplateBuilder(new System.Web.UI.BuildTemplateMethod(this.__BuildControl__control189), null);
+            __ctrl.ItemTemplate = __template_ItemTemplate;
+            __ctrl.HeaderText = "Concession";
+            __ctrl.HeaderStyle.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(12)))), ((int)(((byte)(166)))), ((int)(((byte)(202)))));
+            __ctrl.HeaderStyle.HorizontalAlign = System.Web.UI.WebControls.HorizontalAlign.Center;
+            this.__BuildControl__control191(__ctrl.ItemStyle);
+            return __ctrl;
+        }
+
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.Label __BuildControl__control194() {
+            System.Web.UI.WebControls.Label __ctrl = new System.Web.UI.WebControls.Label();
+            __ctrl.TemplateControl = this;
+            __ctrl.ApplyStyleSheetSkin(this);
+            __ctrl.ID = "lbl_refundamt";
+            __ctrl.DataBinding += new System.EventHandler(this.__DataBinding__control194);
+            return __ctrl;
+        }
     }
 }

@@ -20,22 +20,22 @@ namespace ASP {
             System.Web.UI.HtmlControls.HtmlTableCell @__ctrl1;
             // Each cell is built by its own method and added straight away, so moving a pair of
             // lines moves that column.
-            @__ctrl1 = this.__BuildControl__control121();
+            @__ctrl1 = this.BuildHeaderCaptionCell();
             __ctrl.Add(@__ctrl1);
             System.Web.UI.HtmlControls.HtmlTableCell @__ctrl2;
-            @__ctrl2 = this.__BuildControl__control122();
+            @__ctrl2 = this.BuildHeaderCell();
             __ctrl.Add(@__ctrl2);
             System.Web.UI.HtmlControls.HtmlTableCell @__ctrl3;
-            @__ctrl3 = this.__BuildControl__control123();
+            @__ctrl3 = this.BuildLedgerCaptionCell();
             __ctrl.Add(@__ctrl3);
             System.Web.UI.HtmlControls.HtmlTableCell @__ctrl4;
-            @__ctrl4 = this.__BuildControl__control124();
+            @__ctrl4 = this.BuildLedgerCell();
             __ctrl.Add(@__ctrl4);
             System.Web.UI.HtmlControls.HtmlTableCell @__ctrl5;
-            @__ctrl5 = this.__BuildControl__control125();
+            @__ctrl5 = this.BuildTransferAmountCaptionCell();
             __ctrl.Add(@__ctrl5);
             System.Web.UI.HtmlControls.HtmlTableCell @__ctrl6;
-            @__ctrl6 = this.__BuildControl__control126();
+            @__ctrl6 = this.BuildTransferAmountCell();
             __ctrl.Add(@__ctrl6);
         }
         
@@ -248,7 +248,7 @@ namespace ASP {
             @__parser.AddParsedSubObject(@__ctrl29);
             @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                        <span style=\"float: left; display: block;\">&nbsp;&nbsp;&nbsp;&nbsp;</span>\r\n                        "));
             System.Web.UI.HtmlControls.HtmlGenericControl @__ctrl30;
-            @__ctrl30 = this.__BuildControldiv_gridView2();
+            @__ctrl30 = this.BuildDivGridView2();
             @__parser.AddParsedSubObject(@__ctrl30);
             @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                        <br />\r\n                        <br />\r\n                        "));
             System.Web.UI.HtmlControls.HtmlTable @__ctrl31;
