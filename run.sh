@@ -14,6 +14,10 @@ if [ ! -f "$DB" ]; then
     sqlite3 "$DB" < site/App_Data/sample.sql
 fi
 RUNDIR="$(mktemp -d)"
+# nginx workers may run as another user: they write request bodies under these folders.
+mkdir -p "$RUNDIR"/body "$RUNDIR"/fastcgi "$RUNDIR"/proxy "$RUNDIR"/uwsgi "$RUNDIR"/scgi
+chmod 755 "$RUNDIR"
+chmod 777 "$RUNDIR"/body "$RUNDIR"/fastcgi "$RUNDIR"/proxy "$RUNDIR"/uwsgi "$RUNDIR"/scgi
 cat > "$RUNDIR/nginx.conf" <<CONF
 daemon off;
 pid $RUNDIR/nginx.pid;
