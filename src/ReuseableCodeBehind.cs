@@ -58,7 +58,19 @@ public class ReuseableCodeBehind
         {
             DataTable table = new DataTable();
             using (SqliteDataReader reader = command.ExecuteReader())
-                table.Load(reader);
+            {
+                for (int i = 0; i < reader.FieldCount; i++)
+                {
+                    string name = reader.GetName(i);
+                    table.Columns.Add(table.Columns.Contains(name) ? name + i : name, typeof(object));
+                }
+                object[] fields = new object[reader.FieldCount];
+                while (reader.Read())
+                {
+                    reader.GetValues(fields);
+                    table.Rows.Add(fields);
+                }
+            }
             return table;
         });
     }

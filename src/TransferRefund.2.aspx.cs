@@ -177,9 +177,11 @@ public partial class TransferRefund : System.Web.UI.Page
         LoadLedgers(ddlledind, ddlhedind);
     }
 
+    /// <summary>The header's ledgers, after a blank "--Select--" item: no ledger is chosen until one is picked.</summary>
     private void LoadLedgers(ListControl ledgers, ListControl header)
     {
         BindList(ledgers, "SELECT ledger_pk, ledger_name FROM fee_ledger WHERE header_fk = @p0 ORDER BY ledger_pk", header.SelectedValue);
+        ledgers.Items.Insert(0, new ListItem("--Select--", ""));
     }
 
     private void LoadStreams(ListControl list, string college)

@@ -23,7 +23,7 @@ namespace TransferRefund.Tests
 
         public static object Scalar(string sql, params object[] values)
         {
-            using var connection = new SqliteConnection("Data Source=" + Database);
+            using var connection = new SqliteConnection("Data Source=" + Database + ";Pooling=False");
             connection.Open();
             using var command = connection.CreateCommand();
             command.CommandText = sql;
@@ -59,7 +59,7 @@ namespace TransferRefund.Tests
         {
             Html = response.Content.ReadAsStringAsync().Result;
             if (response.StatusCode != HttpStatusCode.OK || Html.Contains("Server Error"))
-                throw new InvalidOperationException("The page answered " + response.StatusCode + ": " + Html);
+                throw new InvalidOperationException("The page answered " + response.StatusCode + ": " + System.Text.RegularExpressions.Regex.Replace(Html, "<[^>]*>|\\s+", " "));
             Page = new HtmlDocument();
             Page.LoadHtml(Html);
         }
@@ -67,7 +67,9 @@ namespace TransferRefund.Tests
         /// <summary>The element whose id is the control's ClientID (ending in its ID), optionally in grid row n.</summary>
         public HtmlNode Find(string id, int row = -1)
         {
-            return Page.DocumentNode.Descendants().Where(n => n.Id != null && (n.Id == id || n.Id.EndsWith("_" + id)))
+            // Under Mono a control in a grid row gets its row number after its ID.
+            var pattern = new System.Text.RegularExpressions.Regex("(^|MainContent_|_ctl[0-9]+_)" + id + "(_[0-9]+)?$");
+            return Page.DocumentNode.Descendants().Where(n => n.Id != null && pattern.IsMatch(n.Id))
                 .Skip(row < 0 ? 0 : row).FirstOrDefault();
         }
 
@@ -183,7 +185,15 @@ namespace TransferRefund.Tests
 
         public string Alert => Shown("divalert") ? Text("lbalert") : null;
 
-        public int Rows(string gridId) => Find(gridId)?.SelectNodes(".//tr")?.Count - 1 ?? 0;
+        /// <summary>The data rows of a grid, counted by the row containers in its controls' ids.</summary>
+        public int Rows(string gridId)
+        {
+            string grid = Find(gridId)?.Id;
+            if (grid == null)
+                return 0;
+            var row = new System.Text.RegularExpressions.Regex("^" + grid + "_(ctl[0-9]+)_");
+            return Page.DocumentNode.Descendants().Where(n => n.Id != null && row.IsMatch(n.Id)).Select(n => row.Match(n.Id).Groups[1].Value).Distinct().Count();
+        }
 
         public PageSession Ok()
         {
