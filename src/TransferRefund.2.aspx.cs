@@ -1199,9 +1199,16 @@ public partial class TransferRefund : System.Web.UI.Page
 
     protected void btnHistory_Click(object sender, EventArgs e)
     {
-        gridViewHistory.DataSource = RCB.select_method(@"SELECT r.receipt_date AS Date, h.header_name AS Header, l.ledger_name AS Ledger, r.fee_category AS ""Year/Sem"",
+        DataTable receipts = RCB.select_method(@"SELECT r.receipt_date AS Date, h.header_name AS Header, l.ledger_name AS Ledger, r.fee_category AS ""Year/Sem"",
             printf('%.2f', r.amount) AS Amount, r.pay_mode AS ""Pay Mode"" FROM fee_receipt r JOIN fee_ledger l ON l.ledger_pk = r.ledger_fk JOIN fee_header h ON h.header_pk = l.header_fk
             WHERE r.app_no = @p0 ORDER BY r.receipt_date, r.receipt_pk", RefundAppNo);
+        // Every column is text, so the grid generates a column for each.
+        DataTable shown = receipts.Clone();
+        foreach (DataColumn column in shown.Columns)
+            column.DataType = typeof(string);
+        foreach (DataRow receipt in receipts.Rows)
+            shown.ImportRow(receipt);
+        gridViewHistory.DataSource = shown;
         gridViewHistory.DataBind();
         div_History.Visible = true;
     }

@@ -24,7 +24,8 @@ INSERT INTO student VALUES
  (6, 'APP1005', NULL, NULL, 'Farook Ali', 'C1', 'D11', 2026, 1, NULL, 'Merit', 'Shortlisted'),
  (7, 'APP1006', NULL, NULL, 'Gayathri S', 'C1', 'D11', 2026, 1, NULL, 'Merit', 'Wait to admit'),
  (8, 'APP2002', NULL, NULL, 'Arun Kumar', 'C2', 'D22', 2026, 1, NULL, 'Merit', 'Applied'),
- (9, 'APP1007', NULL, NULL, 'Hari Prasad', 'C1', 'D11', 2026, 1, NULL, 'Merit', 'Applied');
+ (9, 'APP1007', NULL, NULL, 'Hari Prasad', 'C1', 'D11', 2026, 1, NULL, 'Merit', 'Applied'),
+ (10, 'APP1008', NULL, NULL, 'Ishwarya K', 'C1', 'D11', 2026, 1, NULL, 'Merit', 'Applied');
 INSERT INTO fee_allot (app_no, ledger_fk, fee_category, fee_amount, concession, total_amount, paid_amount, bal_amount) VALUES
  (1, 11, 'Semester 1', 20000, 0, 20000, 20000, 0), (1, 12, 'Semester 1', 5000, 0, 5000, 5000, 0), (1, 13, 'Semester 1', 1000, 0, 1000, 1000, 0),
  (2, 11, 'Semester 1', 20000, 0, 20000, 10000, 10000), (2, 12, 'Semester 1', 5000, 0, 5000, 2000, 3000), (2, 13, 'Semester 1', 1000, 0, 1000, 0, 1000),
@@ -34,7 +35,8 @@ INSERT INTO fee_allot (app_no, ledger_fk, fee_category, fee_amount, concession, 
  (6, 11, 'Semester 1', 20000, 0, 20000, 0, 20000),
  (7, 11, 'Semester 1', 20000, 0, 20000, 2000, 18000),
  (8, 21, 'Semester 1', 25000, 0, 25000, 0, 25000), (8, 22, 'Semester 1', 6000, 0, 6000, 0, 6000), (8, 23, 'Semester 1', 1500, 0, 1500, 0, 1500),
- (9, 11, 'Semester 1', 20000, 0, 20000, 0, 20000);
+ (9, 11, 'Semester 1', 20000, 0, 20000, 0, 20000),
+ (10, 11, 'Semester 1', 20000, 0, 20000, 0, 20000);
 INSERT INTO fee_receipt (app_no, ledger_fk, fee_category, receipt_date, amount, pay_mode) VALUES
  (1, 11, 'Semester 1', '2026-06-10', 20000, 'Cheque'), (1, 12, 'Semester 1', '2026-06-10', 5000, 'Cash'), (1, 13, 'Semester 1', '2026-06-12', 1000, 'Cash'),
  (2, 11, 'Semester 1', '2026-06-11', 10000, 'DD'), (2, 12, 'Semester 1', '2026-06-11', 2000, 'Cash'),

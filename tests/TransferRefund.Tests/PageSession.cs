@@ -95,6 +95,13 @@ namespace TransferRefund.Tests
             return this;
         }
 
+        /// <summary>Sets a posted field by its name, for inputs that have no id.</summary>
+        public PageSession Field(string name, string value)
+        {
+            changes[name] = value;
+            return this;
+        }
+
         public PageSession Check(string id, bool on = true, int row = -1)
         {
             HtmlNode node = Find(id, row);
