@@ -881,7 +881,8 @@ public partial class TransferRefund : System.Web.UI.Page
         LoadDepartments(filter ? ddl_branch1 : ddl_branch, (filter ? ddl_college1 : ddl_college).SelectedValue,
             (filter ? ddl_strm1 : ddlstrm).SelectedValue, (filter ? ddl_degree1 : ddldegree).SelectedValue);
         LoadSems(filter ? ddl_sem1 : ddlsem);
-        HideStudentList();
+        if (filter)
+            HideStudentList();
     }
 
     private void HideStudentList()
@@ -897,7 +898,6 @@ public partial class TransferRefund : System.Web.UI.Page
     protected void ddl_college_OnIndexChange(object sender, EventArgs e)
     {
         LoadMultiFilters(ddl_college);
-        tblToTransMulti.Visible = spreadStudAdd.Visible;
     }
 
     protected void ddl_strm1_OnIndexChange(object sender, EventArgs e)
@@ -908,7 +908,6 @@ public partial class TransferRefund : System.Web.UI.Page
     protected void ddl_strm_OnIndexChange(object sender, EventArgs e)
     {
         LoadMultiStream(false);
-        tblToTransMulti.Visible = spreadStudAdd.Visible;
     }
 
     protected void ddl_batch1_OnIndexChange(object sender, EventArgs e)
@@ -924,9 +923,7 @@ public partial class TransferRefund : System.Web.UI.Page
 
     protected void ddl_degree_OnIndexChange(object sender, EventArgs e)
     {
-        bool shown = spreadStudAdd.Visible;
         LoadMultiCourse(false);
-        spreadStudAdd.Visible = lbl_Total1.Visible = tblToTransMulti.Visible = shown;
     }
 
     protected void ddl_branch1_OnIndexChange(object sender, EventArgs e)

@@ -73,6 +73,9 @@ namespace TransferRefund.Tests
                 .Skip(row < 0 ? 0 : row).FirstOrDefault();
         }
 
+        /// <summary>The id of a control in row n of a grid, for controls that more than one grid holds.</summary>
+        public static string Cell(string grid, string id, int row) => grid + "_ctl" + (row + 2).ToString("00") + "_" + id;
+
         public bool Shown(string id) => Find(id) != null;
 
         public string Text(string id, int row = -1) => HtmlEntity.DeEntitize(Find(id, row)?.InnerText ?? "").Trim();
