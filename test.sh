@@ -9,12 +9,19 @@ cp -r site "$WORK/site"
 rm -f "$WORK/site/App_Data/finance.db"
 PORT="$PORT" SITE="$WORK/site" ./run.sh > "$WORK/run.log" 2>&1 &
 SITE_PID=$!
-trap 'kill $SITE_PID 2>/dev/null; wait $SITE_PID 2>/dev/null; rm -rf "$WORK"' EXIT
+stop() {
+    kill "$SITE_PID" 2>/dev/null || true
+    wait "$SITE_PID" 2>/dev/null || true
+    rm -rf "$WORK"
+}
+trap stop EXIT
 URL="http://127.0.0.1:$PORT/FinanceMod/TransferRefund.aspx"
 for i in $(seq 1 120); do
     curl -s -o /dev/null -w "%{http_code}" "$URL" 2>/dev/null | grep -q 200 && break
     sleep 1
 done
 cp "$WORK/site/App_Data/finance.db" "$WORK/pristine.db"
+status=0
 TR_URL="$URL" TR_DB="$WORK/site/App_Data/finance.db" TR_PRISTINE="$WORK/pristine.db" \
-    dotnet test tests/TransferRefund.Tests/TransferRefund.Tests.csproj -nologo "$@"
+    dotnet test tests/TransferRefund.Tests/TransferRefund.Tests.csproj -nologo "$@" || status=$?
+exit $status
