@@ -24,12 +24,11 @@ var actStub = actStub || {
     });
   },
   below: function (box, panel) {
-    var r = box.getBoundingClientRect();
+    if (panel.parentNode != box.parentNode) box.parentNode.insertBefore(panel, box.nextSibling);
     panel.style.position = 'absolute';
-    panel.style.left = (r.left + window.pageXOffset) + 'px';
-    panel.style.top = (r.bottom + window.pageYOffset) + 'px';
+    panel.style.left = box.offsetLeft + 'px';
+    panel.style.top = (box.offsetTop + box.offsetHeight) + 'px';
     panel.style.zIndex = 20000;
-    (box.form || document.body).appendChild(panel);
   },
   autoComplete: function (id, url, count, interval, minLength, listClass, itemClass, hiClass) {
     var box = document.getElementById(id);
@@ -44,6 +43,7 @@ var actStub = actStub || {
       var ev = document.createEvent('HTMLEvents');
       ev.initEvent('change', true, false);
       box.dispatchEvent(ev);
+      box.blur();
     }
     function show(items) {
       list.innerHTML = '';
@@ -132,6 +132,8 @@ var actStub = actStub || {
     var box = document.getElementById(id), panel = document.getElementById(popupId);
     if (!box || !panel) return;
     panel.style.display = 'none';
+    panel.style.backgroundColor = '#fff';
+    panel.style.border = '1px solid #999';
     box.addEventListener('click', function () {
       actStub.below(box, panel);
       panel.style.display = 'block';

@@ -62,16 +62,15 @@ namespace AjaxControlToolkit
             Control target = FindNear(TargetControlID);
             if (!Enabled || target == null || !target.Visible)
                 return;
-            string library = "<script type=\"text/javascript\">" + ClientLibrary.Script + "</script>";
             string call = ClientCall(target.ClientID) + ";";
             if (ScriptManager.GetCurrent(Page) != null)
             {
-                ScriptManager.RegisterClientScriptBlock(this, typeof(ExtenderControlBase), "actStub", library, false);
+                ScriptManager.RegisterClientScriptBlock(this, typeof(ExtenderControlBase), "actStub", ClientLibrary.Script, true);
                 ScriptManager.RegisterStartupScript(this, typeof(ExtenderControlBase), ClientID, call, true);
             }
             else
             {
-                Page.ClientScript.RegisterClientScriptBlock(typeof(ExtenderControlBase), "actStub", library, false);
+                Page.ClientScript.RegisterClientScriptBlock(typeof(ExtenderControlBase), "actStub", ClientLibrary.Script, true);
                 Page.ClientScript.RegisterStartupScript(typeof(ExtenderControlBase), ClientID, call, true);
             }
         }
