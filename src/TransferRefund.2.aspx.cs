@@ -914,6 +914,8 @@ public partial class TransferRefund : System.Web.UI.Page
     {
         if (sender == ddl_batch1)
             HideStudentList();
+        else
+            LoadSems(ddlsem);
     }
 
     protected void ddl_degree1_OnIndexChange(object sender, EventArgs e)
@@ -933,6 +935,7 @@ public partial class TransferRefund : System.Web.UI.Page
 
     protected void ddl_branch_OnIndexChange(object sender, EventArgs e)
     {
+        LoadSems(ddlsem);
     }
 
     protected void ddl_sem1_OnIndexChange(object sender, EventArgs e)
