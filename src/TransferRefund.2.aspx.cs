@@ -225,13 +225,16 @@ public partial class TransferRefund : System.Web.UI.Page
         return key == "Reg No" ? "reg_no" : key == "App No" ? "app_form_no" : "roll_no";
     }
 
-    /// <summary>Admitted students, or applicants when the key is the application number.</summary>
-    private DataRow FindStudent(string key, string value, string college)
+    /// <summary>
+    /// An admitted student, or an applicant (Applied, Shortlisted, Wait to admit) when asked for, of
+    /// the given college or, when it is null, of any college.
+    /// </summary>
+    private DataRow FindStudent(string key, string value, string college, bool applicant)
     {
-        string statuses = key == "App No" ? "'Applied', 'Shortlisted', 'Wait to admit'" : "'Admitted'";
+        string statuses = applicant ? "'Applied', 'Shortlisted', 'Wait to admit'" : "'Admitted'";
         DataTable found = RCB.select_method(@"SELECT s.*, c.college_name, d.stream, d.course, d.department FROM student s
             JOIN college c ON c.college_code = s.college_code JOIN degree d ON d.degree_code = s.degree_code
-            WHERE s." + KeyColumn(key) + " = @p0 AND s.college_code = @p1 AND s.status IN (" + statuses + ")", value.Trim(), college);
+            WHERE s." + KeyColumn(key) + " = @p0 AND (@p1 IS NULL OR s.college_code = @p1) AND s.status IN (" + statuses + ")", value.Trim(), college);
         return found.Rows.Count == 0 ? null : found.Rows[0];
     }
 
@@ -263,7 +266,7 @@ public partial class TransferRefund : System.Web.UI.Page
             Alert("Enter the " + rbl_rollno.SelectedValue);
             return;
         }
-        DataRow student = FindStudent(rbl_rollno.SelectedValue, value, ddlcollege.SelectedValue);
+        DataRow student = FindStudent(rbl_rollno.SelectedValue, value, ddlcollege.SelectedValue, rb_discont.Checked && ddladmis.SelectedValue == "1");
         if (student == null)
         {
             Alert("No student found for " + rbl_rollno.SelectedValue + " " + value);
@@ -443,7 +446,7 @@ public partial class TransferRefund : System.Web.UI.Page
         string value = txt_roll1.Text.Trim();
         ClearTarget();
         txt_roll1.Text = value;
-        DataRow application = value == "" ? null : FindStudent("App No", value, ddlcollege.SelectedValue) ?? FindApplication(value);
+        DataRow application = value == "" ? null : FindStudent("App No", value, null, true);
         if (application == null)
         {
             Alert(value == "" ? "Enter the application number" : "No application found for " + value);
@@ -461,15 +464,6 @@ public partial class TransferRefund : System.Web.UI.Page
         lbltempsnddeg.Text = lblDegCode.Text = Convert.ToString(application["degree_code"]);
         Target = new TransferTarget { ApplicationNo = Convert.ToInt64(application["app_no"]) };
         ShowTargetFees();
-    }
-
-    /// <summary>An applicant of any college: the application he moves into may be in another one.</summary>
-    private DataRow FindApplication(string appFormNo)
-    {
-        DataTable found = RCB.select_method(@"SELECT s.*, c.college_name, d.stream, d.course, d.department FROM student s
-            JOIN college c ON c.college_code = s.college_code JOIN degree d ON d.degree_code = s.degree_code
-            WHERE s.app_form_no = @p0 AND s.status IN ('Applied', 'Shortlisted', 'Wait to admit')", appFormNo);
-        return found.Rows.Count == 0 ? null : found.Rows[0];
     }
 
     private void CheckNewRoll(TextBox box)
@@ -1097,7 +1091,7 @@ public partial class TransferRefund : System.Web.UI.Page
         string value = txt_rerollno.Text.Trim();
         ClearRefundStudent();
         txt_rerollno.Text = value;
-        DataRow student = value == "" ? null : FindStudent(rbl_rerollno.SelectedValue, value, ddlcollege.SelectedValue);
+        DataRow student = value == "" ? null : FindStudent(rbl_rerollno.SelectedValue, value, ddlcollege.SelectedValue, rbl_EnrollRefund.SelectedIndex == 1);
         if (student == null)
         {
             Alert(value == "" ? "Enter the " + rbl_rerollno.SelectedValue : "No student found for " + rbl_rerollno.SelectedValue + " " + value);
