@@ -400,10 +400,7 @@ public partial class TransferRefund : System.Web.UI.Page
             return;
         TransferTarget target = null;
         if (Applied)
-        {
-            if (Target != null)
-                target = Target;
-        }
+            target = Target;
         else if (ddl_dept.SelectedValue != "" && ddl_batch.SelectedValue != "" && ddl_seattype.SelectedValue != "")
             target = new TransferTarget { College = ddl_colg.SelectedValue, Degree = ddl_dept.SelectedValue, Batch = ddl_batch.SelectedValue, Sem = ddl_sem.SelectedValue, Sec = ddl_sec.SelectedValue, SeatType = ddl_seattype.SelectedValue };
         Target = target;
@@ -488,21 +485,21 @@ public partial class TransferRefund : System.Web.UI.Page
     #endregion
 
     #region Transfer one student
-    /// <summary>The target rows with the Paid the grid posts; null when they exceed what was paid.</summary>
+    /// <summary>
+    /// The target rows with the Paid the grid posts; null when they hold more than the student paid
+    /// (with what an application had paid itself). The rest of his paid money is the excess.
+    /// </summary>
     private List<FeeRow> PostedRows(GridView grid, string paidBox, out decimal moved, out decimal excess)
     {
         List<FeeRow> rows = TargetFees(Target);
-        List<FeeRow> oldRows = StudentFees(AppNo);
-        moved = cbwithoutfees.Checked ? 0m : oldRows.Sum(r => r.Paid);
-        decimal placed = 0m;
+        decimal own = rows.Sum(r => r.Paid);
+        moved = cbwithoutfees.Checked ? 0m : StudentFees(AppNo).Sum(r => r.Paid);
+        excess = 0m;
+        if (cbwithoutfees.Checked)
+            return rows;
         for (int i = 0; i < rows.Count && i < grid.Rows.Count; i++)
-        {
-            decimal paid = ParseMoney(((TextBox)grid.Rows[i].FindControl(paidBox)).Text);
-            rows[i].Paid = cbwithoutfees.Checked ? rows[i].Paid : Math.Min(paid, rows[i].Total);
-            placed += rows[i].Paid;
-        }
-        decimal own = Target.ApplicationNo != 0 ? TargetFees(Target).Sum(r => r.Paid) : 0m;
-        excess = cbwithoutfees.Checked ? 0m : moved + own - placed;
+            rows[i].Paid = Math.Min(ParseMoney(((TextBox)grid.Rows[i].FindControl(paidBox)).Text), rows[i].Total);
+        excess = moved + own - rows.Sum(r => r.Paid);
         return excess < 0 ? null : rows;
     }
 
