@@ -75,13 +75,6 @@ public class ReuseableCodeBehind
         });
     }
 
-    public DataSet select_dataset(string sql, params object[] values)
-    {
-        DataSet set = new DataSet();
-        set.Tables.Add(select_method(sql, values));
-        return set;
-    }
-
     public object GetScalar(string sql, params object[] values)
     {
         return Run(sql, values, command =>
