@@ -7,7 +7,7 @@ PORT="${PORT:-8080}"
 FASTCGI_PORT="${FASTCGI_PORT:-$((PORT + 1000))}"
 SITE="$(cd "${SITE:-site}" && pwd)"
 dotnet build src/TransferRefund.csproj -nologo -v q -clp:ErrorsOnly >&2
-[ "$SITE" = "$PWD/site" ] || cp site/bin/*.dll "$SITE/bin/"
+[ "$SITE" = "$PWD/site" ] || { mkdir -p "$SITE/bin" && cp site/bin/*.dll "$SITE/bin/"; }
 DB="$SITE/App_Data/finance.db"
 if [ ! -f "$DB" ]; then
     sqlite3 "$DB" < site/App_Data/schema.sql

@@ -6,7 +6,7 @@ PORT="${TEST_PORT:-18080}"
 WORK="$(mktemp -d)"
 dotnet build src/TransferRefund.csproj -nologo -v q -clp:ErrorsOnly
 cp -r site "$WORK/site"
-rm -f "$WORK/site/App_Data/finance.db"
+rm -rf "$WORK/site/App_Data/finance.db" "$WORK/site/bin"
 PORT="$PORT" SITE="$WORK/site" ./run.sh > "$WORK/run.log" 2>&1 &
 SITE_PID=$!
 stop() {

@@ -129,6 +129,7 @@ public partial class TransferRefund : System.Web.UI.Page
     {
         ApplyMode();
         ClearTarget();
+        ShowTargetFees();
     }
 
     protected void rbl_EnrollRefund_OnSelectedIndexChanged(object sender, EventArgs e)
@@ -259,6 +260,8 @@ public partial class TransferRefund : System.Web.UI.Page
     protected void txt_roll_TextChanged(object sender, EventArgs e)
     {
         string value = txt_roll.Text.Trim();
+        if (value != "" && txt_name.Text.EndsWith("-" + value))
+            rbl_rollno.SelectedValue = "Roll No";
         ClearStudent();
         txt_roll.Text = value;
         if (value == "")
@@ -716,7 +719,7 @@ public partial class TransferRefund : System.Web.UI.Page
 
     protected void btntransind_Click(object sender, EventArgs e)
     {
-        decimal excess = ParseMoney(txtamtind.Text);
+        decimal excess = MapExcess + PaidRows().Where((r, i) => !MapUsed[i]).Sum(r => r.Paid);
         if (excess > 0 && ddlledind.SelectedValue == "")
         {
             Alert("Choose the ledger for the excess amount");
@@ -726,7 +729,7 @@ public partial class TransferRefund : System.Web.UI.Page
         for (int i = 0; i < rows.Count; i++)
             rows[i].Paid = MapPaid[i];
         divindi.Visible = false;
-        SaveChosenTransfer(rows, MapExcess + PaidRows().Where((r, i) => !MapUsed[i]).Sum(r => r.Paid), ddlledind.SelectedValue);
+        SaveChosenTransfer(rows, excess, ddlledind.SelectedValue);
     }
 
     protected void ImageButton2_Click(object sender, ImageClickEventArgs e)
@@ -1002,7 +1005,7 @@ public partial class TransferRefund : System.Web.UI.Page
         {
             string seatType = Convert.ToString(RCB.GetScalar("SELECT seat_type FROM student WHERE app_no = @p0", appNo));
             TransferTarget target = new TransferTarget { College = ddl_college.SelectedValue, Degree = ddl_branch.SelectedValue, Batch = ddlbatch.SelectedValue, Sem = ddlsem.SelectedValue, SeatType = seatType,
-                Sec = Convert.ToString(RCB.GetScalar("SELECT sec FROM student WHERE app_no = @p0", appNo)) };
+                Sec = (string)RCB.GetScalar("SELECT sec FROM student WHERE app_no = @p0", appNo) };
             List<FeeRow> rows = TargetFees(target);
             decimal excess = cbwithoutfees.Checked ? 0m : Spread(StudentFees(appNo), rows, false) + rows.Sum(r => r.Excess);
             SaveTransfer(appNo, target, rows, excess, null, cbwithoutfees.Checked, date, null);

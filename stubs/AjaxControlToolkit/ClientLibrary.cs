@@ -26,8 +26,11 @@ var actStub = actStub || {
   below: function (box, panel) {
     if (panel.parentNode != box.parentNode) box.parentNode.insertBefore(panel, box.nextSibling);
     panel.style.position = 'absolute';
-    panel.style.left = box.offsetLeft + 'px';
-    panel.style.top = (box.offsetTop + box.offsetHeight) + 'px';
+    panel.style.left = panel.style.top = '0px';
+    panel.style.display = 'block';
+    var at = box.getBoundingClientRect(), origin = panel.getBoundingClientRect();
+    panel.style.left = (at.left - origin.left) + 'px';
+    panel.style.top = (at.bottom - origin.top) + 'px';
     panel.style.zIndex = 20000;
   },
   autoComplete: function (id, url, count, interval, minLength, listClass, itemClass, hiClass) {

@@ -50,7 +50,7 @@ namespace TransferRefund.Tests
         private IWebElement Box(string id) => browser.FindElement(By.CssSelector("[id$='_" + id + "']"));
 
         [Fact]
-        public void TypingARollNumberPrefixListsMatchesAndAPickFillsTheBox()
+        public void TypingARollNumberOrNamePrefixListsMatchesAndAPickFindsTheStudent()
         {
             Box("txt_roll").SendKeys("R100");
             var item = wait.Until(d => d.FindElements(By.CssSelector("ul.autocomplete_completionListElement li")).FirstOrDefault(li => li.Text == "R1002"));
@@ -58,6 +58,12 @@ namespace TransferRefund.Tests
             item.Click();
             wait.Until(d => Box("txt_name").GetAttribute("value") == "Bala Murugan");
             Assert.Equal("R1002", Box("txt_roll").GetAttribute("value"));
+            new SelectElement(Box("rbl_rollno")).SelectByText("Reg No");
+            wait.Until(d => Box("txt_name").GetAttribute("value") == "");
+            Box("txt_name").SendKeys("Ar");
+            wait.Until(d => d.FindElements(By.CssSelector("ul.autocomplete_completionListElement li")).FirstOrDefault(li => li.Text == "Arun Kumar-R1001" && li.Displayed)).Click();
+            wait.Until(d => Box("txt_name").GetAttribute("value") == "Arun Kumar");
+            Assert.Equal("Roll No", new SelectElement(Box("rbl_rollno")).SelectedOption.Text);
         }
 
         [Fact]
@@ -66,10 +72,10 @@ namespace TransferRefund.Tests
             Box("rb_refund").Click();
             wait.Until(d => d.FindElements(By.CssSelector("[id$='_txt_rerollno']")).Count > 0);
             Box("txt_rerollno").SendKeys("R1002" + Keys.Tab);
-            wait.Until(d => d.FindElements(By.CssSelector("[id*='_gridView3_'][id*='_txt_refund_']")).Count == 2);
+            wait.Until(d => d.FindElements(By.CssSelector("[id*='_gridView3_'][id$='_txt_refund']")).Count == 2);
             new SelectElement(Box("ddl_AmtPerc")).SelectByText("Percent");
             Box("txt_AmtPerc").SendKeys("50" + Keys.Tab);
-            var refunds = browser.FindElements(By.CssSelector("[id*='_gridView3_'][id*='_txt_refund_']")).Select(b => b.GetAttribute("value")).ToList();
+            var refunds = browser.FindElements(By.CssSelector("[id*='_gridView3_'][id$='_txt_refund']")).Select(b => b.GetAttribute("value")).ToList();
             Assert.Equal(new[] { "5000.00", "1000.00" }, refunds);
             Assert.Equal("6000.00", Box("txt_reamt").GetAttribute("value"));
         }

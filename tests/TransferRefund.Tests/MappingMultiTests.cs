@@ -32,13 +32,24 @@ namespace TransferRefund.Tests
             Assert.Equal("4500.00", page.Text("Label8"));
             Assert.Equal("4500.00", page.Value("txtamtind"));
             Assert.Null(page.Find("btntransind").Attributes["disabled"]);
-            page.Click("btntransind");
+            page.Set("txtamtind", "0").Click("btntransind");
             Assert.Equal("Choose the ledger for the excess amount", page.Alert);
             page.Ok().Pick("ddlhedind", "Other Fees").Pick("ddlledind", "Excess Fee").Click("btntransind");
             Assert.Equal("Transferred Bala Murugan", page.Alert);
             Assert.Equal("0|6000|1500", Site.Scalar("SELECT group_concat(paid_amount, '|') FROM (SELECT paid_amount FROM fee_allot WHERE app_no = 2 ORDER BY allot_pk)"));
             Assert.Equal("14|4500", Site.Scalar("SELECT ledger_fk || '|' || amount FROM excess WHERE app_no = 2"));
             Assert.Equal("D22", Site.Scalar("SELECT degree_code FROM student WHERE app_no = 2"));
+        }
+
+        [Fact]
+        public void ViewStateStaysSteadyOverPostbacks()
+        {
+            var page = MappingOpen().Click("ImageButton2");
+            int first = page.Value("__VIEWSTATE").Length;
+            for (int i = 0; i < 12; i++)
+                page.Click("lnkledgmap").Click("btnledgcancel");
+            Assert.True(page.Value("__VIEWSTATE").Length <= first);
+            Assert.Equal(3, page.Rows("gridView2"));
         }
 
         [Fact]
@@ -105,7 +116,7 @@ namespace TransferRefund.Tests
             page.Pick("ddl_college", "City Engineering College").Pick("ddl_branch", "Civil");
             page.Field(Spread + "$r1c1", "on").Field(Spread + "$r2c1", "on").Click("btn_TransferMulti");
             Assert.Equal("2 student(s) transferred", page.Alert);
-            Assert.Equal("D22|D22|D11", Site.Scalar("SELECT group_concat(degree_code, '|') FROM (SELECT degree_code FROM student WHERE app_no IN (5, 9, 10) ORDER BY app_no)"));
+            Assert.Equal("D22NULL|D22NULL|D11NULL", Site.Scalar("SELECT group_concat(degree_code || quote(sec), '|') FROM (SELECT degree_code, sec FROM student WHERE app_no IN (5, 9, 10) ORDER BY app_no)"));
             Assert.Equal(5000m, Site.Amount("SELECT paid_amount FROM fee_allot WHERE app_no = 5 AND ledger_fk = 21"));
             Assert.Equal(2L, Site.Scalar("SELECT count(*) FROM student_transfer"));
         }

@@ -67,8 +67,7 @@ namespace TransferRefund.Tests
         /// <summary>The element whose id is the control's ClientID (ending in its ID), optionally in grid row n.</summary>
         public HtmlNode Find(string id, int row = -1)
         {
-            // Under Mono a control in a grid row gets its row number after its ID.
-            var pattern = new System.Text.RegularExpressions.Regex("(^|MainContent_|_ctl[0-9]+_)" + id + "(_[0-9]+)?$");
+            var pattern = new System.Text.RegularExpressions.Regex("(^|MainContent_|_ctl[0-9]+_)" + id + "$");
             return Page.DocumentNode.Descendants().Where(n => n.Id != null && pattern.IsMatch(n.Id))
                 .Skip(row < 0 ? 0 : row).FirstOrDefault();
         }

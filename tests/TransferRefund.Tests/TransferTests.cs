@@ -13,7 +13,7 @@ namespace TransferRefund.Tests
         /// <summary>Not Applied: the target course picked through the cascading lists.</summary>
         private static PageSession NotApplied(PageSession page, string college, string stream, string course, string department, string seatType)
         {
-            page.Choose("rbl_AdmitTransfer", "Not Applied");
+            Assert.True(page.Choose("rbl_AdmitTransfer", "Not Applied").Shown("div_gridView2"));
             page.Pick("ddl_colg", college).Pick("ddl_strm", stream).Pick("ddl_degree", course).Pick("ddl_dept", department);
             return page.Pick("ddl_seattype", seatType);
         }
