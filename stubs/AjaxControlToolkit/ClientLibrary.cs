@@ -62,7 +62,6 @@ var actStub = actStub || {
         list.appendChild(li);
       }
       actStub.below(box, list);
-      list.style.display = 'block';
     }
     box.addEventListener('input', function () {
       clearTimeout(timer);
@@ -127,7 +126,6 @@ var actStub = actStub || {
       shown = actStub.parse(box.value, fmt);
       draw();
       actStub.below(box, panel);
-      panel.style.display = 'block';
     });
     box.addEventListener('blur', function () { panel.style.display = 'none'; });
   },
@@ -139,7 +137,6 @@ var actStub = actStub || {
     panel.style.border = '1px solid #999';
     box.addEventListener('click', function () {
       actStub.below(box, panel);
-      panel.style.display = 'block';
     });
     document.addEventListener('click', function (e) {
       if (e.target != box && !panel.contains(e.target)) panel.style.display = 'none';
