@@ -611,6 +611,13 @@ public partial class TransferRefund : System.Web.UI.Page
         return StudentFees(AppNo).Where(r => r.Paid > 0).ToList();
     }
 
+    /// <summary>The paid money of the old rows not mapped yet: it stays with the student as excess.</summary>
+    private decimal Unmapped(List<FeeRow> oldRows)
+    {
+        bool[] used = MapUsed;
+        return oldRows.Where((r, i) => !used[i]).Sum(r => r.Paid);
+    }
+
     protected void lnkindivmap_Click(object sender, EventArgs e)
     {
         if (AppNo == 0 || Target == null)
@@ -634,7 +641,7 @@ public partial class TransferRefund : System.Web.UI.Page
         gridView4.DataBind();
         gridView5.DataSource = FeeTable(newRows);
         gridView5.DataBind();
-        decimal unmapped = oldRows.Where((r, i) => !MapUsed[i]).Sum(r => r.Paid);
+        decimal unmapped = Unmapped(oldRows);
         Label1.Text = Money(oldRows.Sum(r => r.Total));
         Label2.Text = Money(oldRows.Sum(r => r.Paid));
         Label3.Text = Money(oldRows.Sum(r => r.Balance));
@@ -719,7 +726,7 @@ public partial class TransferRefund : System.Web.UI.Page
 
     protected void btntransind_Click(object sender, EventArgs e)
     {
-        decimal excess = MapExcess + PaidRows().Where((r, i) => !MapUsed[i]).Sum(r => r.Paid);
+        decimal excess = MapExcess + Unmapped(PaidRows());
         if (excess > 0 && ddlledind.SelectedValue == "")
         {
             Alert("Choose the ledger for the excess amount");
