@@ -39,6 +39,8 @@ namespace TransferRefund.Tests
                 "--disable-component-update", "--disable-sync", "--window-size=1400,1000");
             browser = new ChromeDriver(ChromeDriverService.CreateDefaultService("/usr/bin", "chromedriver"), options);
             wait = new WebDriverWait(browser, TimeSpan.FromSeconds(15));
+            // A postback replaces the page while a wait reads it: an element found just before is then stale.
+            wait.IgnoreExceptionTypes(typeof(StaleElementReferenceException));
             browser.Navigate().GoToUrl(Site.Url);
         }
 
