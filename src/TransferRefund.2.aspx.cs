@@ -18,15 +18,14 @@ public partial class TransferRefund : System.Web.UI.Page
     /// </summary>
     ReuseableCodeBehind RCB = new ReuseableCodeBehind();
     /// <summary>
-    /// These counters are static, so every request and every user in the application domain shares
-    /// one copy rather than each page getting its own.
+    /// These counters belong to the page instance, so each request counts its own rows and no
+    /// other user's request can change them.
     /// </summary>
-    static int rfcount = 0, dscount = 0, rfcountchk = 0, dscountchk = 0;
+    int rfcount = 0, dscount = 0, rfcountchk = 0, dscountchk = 0;
     /// <summary>
-    /// Static like the counters above, so one value is shared across all requests rather than held
-    /// per page.
+    /// Held per page like the counters above, so each request reports its own amount.
     /// </summary>
-    static decimal amount = 0;
+    decimal amount = 0;
 
     protected void Page_Load(object sender, EventArgs e)
     {
@@ -1096,6 +1095,8 @@ public partial class TransferRefund : System.Web.UI.Page
     protected void txt_rerollno_TextChanged(object sender, EventArgs e)
     {
         string value = txt_rerollno.Text.Trim();
+        if (value != "" && txt_rename.Text.EndsWith("-" + value))
+            rbl_rerollno.SelectedValue = "Roll No";
         ClearRefundStudent();
         txt_rerollno.Text = value;
         DataRow student = value == "" ? null : FindStudent(rbl_rerollno.SelectedValue, value, ddlcollege.SelectedValue, rbl_EnrollRefund.SelectedIndex == 1);

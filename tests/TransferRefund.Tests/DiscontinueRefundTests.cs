@@ -1,3 +1,6 @@
+using System;
+using System.Linq;
+using System.Threading;
 using Xunit;
 
 namespace TransferRefund.Tests
@@ -84,6 +87,16 @@ namespace TransferRefund.Tests
         }
 
         [Fact]
+        public void NamePickedUnderAnotherKeyFindsByRollNumber()
+        {
+            var page = new PageSession();
+            page.Check("rb_refund").Post(page.Find("rb_refund").GetAttributeValue("name", "")).Pick("rbl_rerollno", "Reg No");
+            page.Set("txt_rename", "Bala Murugan-R1002").Change("txt_rerollno", "R1002");
+            Assert.Null(page.Alert);
+            Assert.Equal("Bala Murugan|Roll No", page.Value("txt_rename") + "|" + page.Value("rbl_rerollno"));
+        }
+
+        [Fact]
         public void HistoryListsTheReceipts()
         {
             var page = Refund("R1002").Click("lnkbtn_viewhistory");
@@ -121,6 +134,25 @@ namespace TransferRefund.Tests
             page.Set("txt_refund", "1", 0).Click("btn_refund");
             Assert.Equal("Refund of 1.00 on Tuition Fee is more than its refundable 0.00", page.Alert);
             Assert.Equal(10000m, Site.Amount("SELECT sum(amount) FROM refund WHERE app_no = 2"));
+        }
+
+        [Fact]
+        public void RefundsPostedAtOnceEachReportTheirOwn()
+        {
+            var pages = Enumerable.Range(0, 16).Select(i => Refund(i % 2 == 0 ? "R1001" : "R1002").Set("txt_refund", (i % 2 + 1).ToString(), 0)).ToList();
+            var alerts = new string[pages.Count];
+            var start = new Barrier(pages.Count);
+            var threads = pages.Select((page, i) => new Thread(() =>
+            {
+                start.SignalAndWait();
+                try { alerts[i] = page.Click("btn_refund").Alert; }
+                catch (Exception e) { alerts[i] = e.Message; }
+            })).ToList();
+            threads.ForEach(t => t.Start());
+            threads.ForEach(t => t.Join());
+            Assert.All(alerts.Where((alert, i) => i % 2 == 0), alert => Assert.Equal("Refunded 1.00 on 1 of 3 fee rows", alert));
+            Assert.All(alerts.Where((alert, i) => i % 2 == 1), alert => Assert.Equal("Refunded 2.00 on 1 of 2 fee rows", alert));
+            Assert.Equal(24m, Site.Amount("SELECT sum(amount) FROM refund"));
         }
     }
 }
