@@ -1,7 +1,6 @@
 using System;
 using System.Configuration;
 using System.Data;
-using System.Web;
 using System.Web.Hosting;
 using System.Web.UI.WebControls;
 using Mono.Data.Sqlite;

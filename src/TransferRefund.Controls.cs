@@ -1,17 +1,3 @@
- #region NameSpace
-
-
-using System.Web;
-
-using System.Web.UI;
-
-  
-
- 
-
-#endregion
- 
-
 public partial class TransferRefund : System.Web.UI.Page
 {
     #region ASP Designed Variables

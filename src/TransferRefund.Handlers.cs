@@ -1,11 +1,6 @@
 using System;
-using System.Web;
-using System.Web.Security;
 using System.Web.UI;
-using System.Web.UI.HtmlControls;
 using System.Web.UI.WebControls;
-using System.Web.UI.WebControls.WebParts;
-using System.Data.SqlClient;
 using System.Collections.Generic;
 using System.Data;
 using System.Linq;
