@@ -597,8 +597,8 @@ namespace ASP {
             FarPoint.Web.Spread.SheetView @__ctrl;
             @__ctrl = new FarPoint.Web.Spread.SheetView();
             @__ctrl.SheetName = "Sheet1";
-            @__ctrl.SelectionBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(247)))), ((int)(((byte)(190)))), ((int)(((byte)(129)))));
-            @__ctrl.SelectionPolicy = ((FarPoint.Web.Spread.Model.SelectionPolicy)(0));
+            @__ctrl.SelectionBackColor = System.Drawing.Color.FromArgb(247, 190, 129);
+            @__ctrl.SelectionPolicy = FarPoint.Web.Spread.Model.SelectionPolicy.Single;
             return @__ctrl;
         }
         

@@ -184,7 +184,7 @@ namespace ASP
             System.Web.UI.IDataItemContainer Container;
             Target = ((System.Web.UI.WebControls.Label)(sender));
             Container = ((System.Web.UI.IDataItemContainer)(Target.BindingContainer));
-            Target.Text = System.Convert.ToString(((object)(this.Eval("paymode"))), System.Globalization.CultureInfo.CurrentCulture);
+            Target.Text = System.Convert.ToString(this.Eval("paymode"), System.Globalization.CultureInfo.CurrentCulture);
         }
 
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -207,7 +207,7 @@ namespace ASP
             System.Web.UI.IDataItemContainer Container;
             Target = ((System.Web.UI.WebControls.Label)(sender));
             Container = ((System.Web.UI.IDataItemContainer)(Target.BindingContainer));
-            Target.Text = System.Convert.ToString(((object)(this.Eval("Sno"))), System.Globalization.CultureInfo.CurrentCulture);
+            Target.Text = System.Convert.ToString(this.Eval("Sno"), System.Globalization.CultureInfo.CurrentCulture);
         }
 
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -235,7 +235,7 @@ namespace ASP
             @__ctrl = new global::System.Web.UI.WebControls.TemplateField();
             @__ctrl.ItemTemplate = new System.Web.UI.CompiledBindableTemplateBuilder(new System.Web.UI.BuildTemplateMethod(this.__BuildControl__control17), null);
             @__ctrl.HeaderText = "S.No";
-            @__ctrl.HeaderStyle.BackColor = global::System.Drawing.Color.FromArgb(((int)(((byte)(12)))), ((int)(((byte)(166)))), ((int)(((byte)(202)))));
+            @__ctrl.HeaderStyle.BackColor = global::System.Drawing.Color.FromArgb(12, 166, 202);
             @__ctrl.HeaderStyle.HorizontalAlign = System.Web.UI.WebControls.HorizontalAlign.Center;
             @__ctrl.HeaderStyle.Width = global::System.Web.UI.WebControls.Unit.Empty;
             this.__BuildControl__control20(@__ctrl.ItemStyle);
@@ -258,7 +258,7 @@ namespace ASP
             System.Web.UI.IDataItemContainer Container;
             Target = ((System.Web.UI.WebControls.Label)(sender));
             Container = ((System.Web.UI.IDataItemContainer)(Target.BindingContainer));
-            Target.Text = System.Convert.ToString(((object)(this.Eval("YearSem"))), System.Globalization.CultureInfo.CurrentCulture);
+            Target.Text = System.Convert.ToString(this.Eval("YearSem"), System.Globalization.CultureInfo.CurrentCulture);
         }
 
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -278,7 +278,7 @@ namespace ASP
             System.Web.UI.IDataItemContainer Container;
             Target = ((System.Web.UI.WebControls.Label)(sender));
             Container = ((System.Web.UI.IDataItemContainer)(Target.BindingContainer));
-            Target.Text = System.Convert.ToString(((object)(this.Eval("FeeCategory"))), System.Globalization.CultureInfo.CurrentCulture);
+            Target.Text = System.Convert.ToString(this.Eval("FeeCategory"), System.Globalization.CultureInfo.CurrentCulture);
         }
 
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -306,7 +306,7 @@ namespace ASP
             @__ctrl = new global::System.Web.UI.WebControls.TemplateField();
             @__ctrl.ItemTemplate = new System.Web.UI.CompiledBindableTemplateBuilder(new System.Web.UI.BuildTemplateMethod(this.__BuildControl__control22), null);
             @__ctrl.HeaderText = "Year/Semester";
-            @__ctrl.HeaderStyle.BackColor = global::System.Drawing.Color.FromArgb(((int)(((byte)(12)))), ((int)(((byte)(166)))), ((int)(((byte)(202)))));
+            @__ctrl.HeaderStyle.BackColor = global::System.Drawing.Color.FromArgb(12, 166, 202);
             @__ctrl.HeaderStyle.HorizontalAlign = System.Web.UI.WebControls.HorizontalAlign.Center;
             return @__ctrl;
         }
@@ -327,7 +327,7 @@ namespace ASP
             System.Web.UI.IDataItemContainer Container;
             Target = ((System.Web.UI.WebControls.Label)(sender));
             Container = ((System.Web.UI.IDataItemContainer)(Target.BindingContainer));
-            Target.Text = System.Convert.ToString(((object)(this.Eval("Header"))), System.Globalization.CultureInfo.CurrentCulture);
+            Target.Text = System.Convert.ToString(this.Eval("Header"), System.Globalization.CultureInfo.CurrentCulture);
         }
 
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -347,7 +347,7 @@ namespace ASP
             System.Web.UI.IDataItemContainer Container;
             Target = ((System.Web.UI.WebControls.Label)(sender));
             Container = ((System.Web.UI.IDataItemContainer)(Target.BindingContainer));
-            Target.Text = System.Convert.ToString(((object)(this.Eval("HeaderFk"))), System.Globalization.CultureInfo.CurrentCulture);
+            Target.Text = System.Convert.ToString(this.Eval("HeaderFk"), System.Globalization.CultureInfo.CurrentCulture);
         }
 
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -373,7 +373,7 @@ namespace ASP
             @__ctrl = new global::System.Web.UI.WebControls.TemplateField();
             @__ctrl.ItemTemplate = new System.Web.UI.CompiledBindableTemplateBuilder(new System.Web.UI.BuildTemplateMethod(this.__BuildControl__control26), null);
             @__ctrl.HeaderText = "Header";
-            @__ctrl.HeaderStyle.BackColor = global::System.Drawing.Color.FromArgb(((int)(((byte)(12)))), ((int)(((byte)(166)))), ((int)(((byte)(202)))));
+            @__ctrl.HeaderStyle.BackColor = global::System.Drawing.Color.FromArgb(12, 166, 202);
             @__ctrl.HeaderStyle.HorizontalAlign = System.Web.UI.WebControls.HorizontalAlign.Center;
             return @__ctrl;
         }
@@ -394,7 +394,7 @@ namespace ASP
             System.Web.UI.IDataItemContainer Container;
             Target = ((System.Web.UI.WebControls.Label)(sender));
             Container = ((System.Web.UI.IDataItemContainer)(Target.BindingContainer));
-            Target.Text = System.Convert.ToString(((object)(this.Eval("Ledger"))), System.Globalization.CultureInfo.CurrentCulture);
+            Target.Text = System.Convert.ToString(this.Eval("Ledger"), System.Globalization.CultureInfo.CurrentCulture);
         }
 
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -414,7 +414,7 @@ namespace ASP
             System.Web.UI.IDataItemContainer Container;
             Target = ((System.Web.UI.WebControls.Label)(sender));
             Container = ((System.Web.UI.IDataItemContainer)(Target.BindingContainer));
-            Target.Text = System.Convert.ToString(((object)(this.Eval("LedgerFk"))), System.Globalization.CultureInfo.CurrentCulture);
+            Target.Text = System.Convert.ToString(this.Eval("LedgerFk"), System.Globalization.CultureInfo.CurrentCulture);
         }
 
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -440,7 +440,7 @@ namespace ASP
             @__ctrl = new global::System.Web.UI.WebControls.TemplateField();
             @__ctrl.ItemTemplate = new System.Web.UI.CompiledBindableTemplateBuilder(new System.Web.UI.BuildTemplateMethod(this.__BuildControl__control30), null);
             @__ctrl.HeaderText = "Ledger";
-            @__ctrl.HeaderStyle.BackColor = global::System.Drawing.Color.FromArgb(((int)(((byte)(12)))), ((int)(((byte)(166)))), ((int)(((byte)(202)))));
+            @__ctrl.HeaderStyle.BackColor = global::System.Drawing.Color.FromArgb(12, 166, 202);
             @__ctrl.HeaderStyle.HorizontalAlign = System.Web.UI.WebControls.HorizontalAlign.Center;
             return @__ctrl;
         }
@@ -461,7 +461,7 @@ namespace ASP
             System.Web.UI.IDataItemContainer Container;
             Target = ((System.Web.UI.WebControls.Label)(sender));
             Container = ((System.Web.UI.IDataItemContainer)(Target.BindingContainer));
-            Target.Text = System.Convert.ToString(((object)(this.Eval("Total"))), System.Globalization.CultureInfo.CurrentCulture);
+            Target.Text = System.Convert.ToString(this.Eval("Total"), System.Globalization.CultureInfo.CurrentCulture);
         }
 
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -487,7 +487,7 @@ namespace ASP
             @__ctrl = new global::System.Web.UI.WebControls.TemplateField();
             @__ctrl.ItemTemplate = new System.Web.UI.CompiledBindableTemplateBuilder(new System.Web.UI.BuildTemplateMethod(this.__BuildControl__control34), null);
             @__ctrl.HeaderText = "Fee Amount";
-            @__ctrl.HeaderStyle.BackColor = global::System.Drawing.Color.FromArgb(((int)(((byte)(12)))), ((int)(((byte)(166)))), ((int)(((byte)(202)))));
+            @__ctrl.HeaderStyle.BackColor = global::System.Drawing.Color.FromArgb(12, 166, 202);
             @__ctrl.HeaderStyle.HorizontalAlign = System.Web.UI.WebControls.HorizontalAlign.Center;
             this.__BuildControl__control36(@__ctrl.ItemStyle);
             return @__ctrl;
@@ -509,7 +509,7 @@ namespace ASP
             System.Web.UI.IDataItemContainer Container;
             Target = ((System.Web.UI.WebControls.Label)(sender));
             Container = ((System.Web.UI.IDataItemContainer)(Target.BindingContainer));
-            Target.Text = System.Convert.ToString(((object)(this.Eval("FeeAmt"))), System.Globalization.CultureInfo.CurrentCulture);
+            Target.Text = System.Convert.ToString(this.Eval("FeeAmt"), System.Globalization.CultureInfo.CurrentCulture);
         }
 
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -535,7 +535,7 @@ namespace ASP
             @__ctrl = new global::System.Web.UI.WebControls.TemplateField();
             @__ctrl.ItemTemplate = new System.Web.UI.CompiledBindableTemplateBuilder(new System.Web.UI.BuildTemplateMethod(this.__BuildControl__control38), null);
             @__ctrl.HeaderText = "Total Amount";
-            @__ctrl.HeaderStyle.BackColor = global::System.Drawing.Color.FromArgb(((int)(((byte)(12)))), ((int)(((byte)(166)))), ((int)(((byte)(202)))));
+            @__ctrl.HeaderStyle.BackColor = global::System.Drawing.Color.FromArgb(12, 166, 202);
             @__ctrl.HeaderStyle.HorizontalAlign = System.Web.UI.WebControls.HorizontalAlign.Center;
             this.__BuildControl__control40(@__ctrl.ItemStyle);
             return @__ctrl;
@@ -557,7 +557,7 @@ namespace ASP
             System.Web.UI.IDataItemContainer Container;
             Target = ((System.Web.UI.WebControls.Label)(sender));
             Container = ((System.Web.UI.IDataItemContainer)(Target.BindingContainer));
-            Target.Text = System.Convert.ToString(((object)(this.Eval("Concession"))), System.Globalization.CultureInfo.CurrentCulture);
+            Target.Text = System.Convert.ToString(this.Eval("Concession"), System.Globalization.CultureInfo.CurrentCulture);
         }
 
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -583,7 +583,7 @@ namespace ASP
             @__ctrl = new global::System.Web.UI.WebControls.TemplateField();
             @__ctrl.ItemTemplate = new System.Web.UI.CompiledBindableTemplateBuilder(new System.Web.UI.BuildTemplateMethod(this.__BuildControl__control42), null);
             @__ctrl.HeaderText = "Concession";
-            @__ctrl.HeaderStyle.BackColor = global::System.Drawing.Color.FromArgb(((int)(((byte)(12)))), ((int)(((byte)(166)))), ((int)(((byte)(202)))));
+            @__ctrl.HeaderStyle.BackColor = global::System.Drawing.Color.FromArgb(12, 166, 202);
             @__ctrl.HeaderStyle.HorizontalAlign = System.Web.UI.WebControls.HorizontalAlign.Center;
             this.__BuildControl__control44(@__ctrl.ItemStyle);
             return @__ctrl;
@@ -605,7 +605,7 @@ namespace ASP
             System.Web.UI.IDataItemContainer Container;
             Target = ((System.Web.UI.WebControls.Label)(sender));
             Container = ((System.Web.UI.IDataItemContainer)(Target.BindingContainer));
-            Target.Text = System.Convert.ToString(((object)(this.Eval("Paid"))), System.Globalization.CultureInfo.CurrentCulture);
+            Target.Text = System.Convert.ToString(this.Eval("Paid"), System.Globalization.CultureInfo.CurrentCulture);
         }
 
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -631,7 +631,7 @@ namespace ASP
             @__ctrl = new global::System.Web.UI.WebControls.TemplateField();
             @__ctrl.ItemTemplate = new System.Web.UI.CompiledBindableTemplateBuilder(new System.Web.UI.BuildTemplateMethod(this.__BuildControl__control46), null);
             @__ctrl.HeaderText = "Paid";
-            @__ctrl.HeaderStyle.BackColor = global::System.Drawing.Color.FromArgb(((int)(((byte)(12)))), ((int)(((byte)(166)))), ((int)(((byte)(202)))));
+            @__ctrl.HeaderStyle.BackColor = global::System.Drawing.Color.FromArgb(12, 166, 202);
             @__ctrl.HeaderStyle.HorizontalAlign = System.Web.UI.WebControls.HorizontalAlign.Center;
             this.__BuildControl__control48(@__ctrl.ItemStyle);
             return @__ctrl;
@@ -653,7 +653,7 @@ namespace ASP
             System.Web.UI.IDataItemContainer Container;
             Target = ((System.Web.UI.WebControls.Label)(sender));
             Container = ((System.Web.UI.IDataItemContainer)(Target.BindingContainer));
-            Target.Text = System.Convert.ToString(((object)(this.Eval("Balance"))), System.Globalization.CultureInfo.CurrentCulture);
+            Target.Text = System.Convert.ToString(this.Eval("Balance"), System.Globalization.CultureInfo.CurrentCulture);
         }
 
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -679,7 +679,7 @@ namespace ASP
             @__ctrl = new global::System.Web.UI.WebControls.TemplateField();
             @__ctrl.ItemTemplate = new System.Web.UI.CompiledBindableTemplateBuilder(new System.Web.UI.BuildTemplateMethod(this.__BuildControl__control50), null);
             @__ctrl.HeaderText = "Balance";
-            @__ctrl.HeaderStyle.BackColor = global::System.Drawing.Color.FromArgb(((int)(((byte)(12)))), ((int)(((byte)(166)))), ((int)(((byte)(202)))));
+            @__ctrl.HeaderStyle.BackColor = global::System.Drawing.Color.FromArgb(12, 166, 202);
             @__ctrl.HeaderStyle.HorizontalAlign = System.Web.UI.WebControls.HorizontalAlign.Center;
             this.__BuildControl__control52(@__ctrl.ItemStyle);
             return @__ctrl;

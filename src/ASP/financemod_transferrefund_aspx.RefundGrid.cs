@@ -50,7 +50,7 @@ namespace ASP {
             __ctrl.HeaderText = "Already Refunded";
             // The same header colour, RGB 12, 166, 202, is repeated in each column, so a colour
             // change has to be made in every field.
-            __ctrl.HeaderStyle.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(12)))), ((int)(((byte)(166)))), ((int)(((byte)(202)))));
+            __ctrl.HeaderStyle.BackColor = System.Drawing.Color.FromArgb(12, 166, 202);
             __ctrl.HeaderStyle.HorizontalAlign = System.Web.UI.WebControls.HorizontalAlign.Center;
             this.__BuildControl__control195(__ctrl.ItemStyle);
             return __ctrl;
@@ -90,7 +90,7 @@ namespace ASP {
             System.Web.UI.ITemplate __template_ItemTemplate = new System.Web.UI.CompiledBindableTemplateBuilder(new System.Web.UI.BuildTemplateMethod(this.__BuildControl__control197), null);
             __ctrl.ItemTemplate = __template_ItemTemplate;
             __ctrl.HeaderText = "Paid";
-            __ctrl.HeaderStyle.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(12)))), ((int)(((byte)(166)))), ((int)(((byte)(202)))));
+            __ctrl.HeaderStyle.BackColor = System.Drawing.Color.FromArgb(12, 166, 202);
             __ctrl.HeaderStyle.HorizontalAlign = System.Web.UI.WebControls.HorizontalAlign.Center;
             this.__BuildControl__control199(__ctrl.ItemStyle);
             return __ctrl;
@@ -130,7 +130,7 @@ namespace ASP {
             System.Web.UI.ITemplate __template_ItemTemplate = new System.Web.UI.CompiledBindableTemplateBuilder(new System.Web.UI.BuildTemplateMethod(this.__BuildControl__control201), null);
             __ctrl.ItemTemplate = __template_ItemTemplate;
             __ctrl.HeaderText = "Balance";
-            __ctrl.HeaderStyle.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(12)))), ((int)(((byte)(166)))), ((int)(((byte)(202)))));
+            __ctrl.HeaderStyle.BackColor = System.Drawing.Color.FromArgb(12, 166, 202);
             __ctrl.HeaderStyle.HorizontalAlign = System.Web.UI.WebControls.HorizontalAlign.Center;
             this.__BuildControl__control203(__ctrl.ItemStyle);
             return __ctrl;
@@ -161,10 +161,10 @@ namespace ASP {
             // txt_refund while both stay in this template and the ID string matches the textbox ID
             // exactly.
             __ctrl.TargetControlID = "txt_refund";
-            // The filter is set from a numeric FilterTypes value, and "." is given as an extra
-            // allowed character. This shapes typing in the browser only; the posted text still
+            // The filter allows digits and the custom characters, and "." is the one custom
+            // character. This shapes typing in the browser only; the posted text still
             // arrives as an unchecked string.
-            __ctrl.FilterType = ((AjaxControlToolkit.FilterTypes)(System.Enum.ToObject(typeof(AjaxControlToolkit.FilterTypes), 3)));
+            __ctrl.FilterType = AjaxControlToolkit.FilterTypes.Custom | AjaxControlToolkit.FilterTypes.Numbers;
             __ctrl.ValidChars = ".";
             return __ctrl;
         }
@@ -193,7 +193,7 @@ namespace ASP {
             System.Web.UI.ITemplate __template_ItemTemplate = new System.Web.UI.CompiledBindableTemplateBuilder(new System.Web.UI.BuildTemplateMethod(this.__BuildControl__control205), null);
             __ctrl.ItemTemplate = __template_ItemTemplate;
             __ctrl.HeaderText = "Refund Taken";
-            __ctrl.HeaderStyle.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(12)))), ((int)(((byte)(166)))), ((int)(((byte)(202)))));
+            __ctrl.HeaderStyle.BackColor = System.Drawing.Color.FromArgb(12, 166, 202);
             __ctrl.HeaderStyle.HorizontalAlign = System.Web.UI.WebControls.HorizontalAlign.Center;
             return __ctrl;
         }
@@ -223,7 +223,7 @@ namespace ASP {
             // Must match the ID given to the textbox in the template above. Renaming either one
             // alone leaves the extender without a target in every row.
             __ctrl.TargetControlID = "txt_refundbal";
-            __ctrl.FilterType = ((AjaxControlToolkit.FilterTypes)(System.Enum.ToObject(typeof(AjaxControlToolkit.FilterTypes), 3)));
+            __ctrl.FilterType = AjaxControlToolkit.FilterTypes.Custom | AjaxControlToolkit.FilterTypes.Numbers;
             __ctrl.ValidChars = ".";
             return __ctrl;
         }
@@ -244,7 +244,7 @@ namespace ASP {
             System.Web.UI.ITemplate __template_ItemTemplate = new System.Web.UI.CompiledBindableTemplateBuilder(new System.Web.UI.BuildTemplateMethod(this.__BuildControl__control209), null);
             __ctrl.ItemTemplate = __template_ItemTemplate;
             __ctrl.HeaderText = "Refund";
-            __ctrl.HeaderStyle.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(12)))), ((int)(((byte)(166)))), ((int)(((byte)(202)))));
+            __ctrl.HeaderStyle.BackColor = System.Drawing.Color.FromArgb(12, 166, 202);
             __ctrl.HeaderStyle.HorizontalAlign = System.Web.UI.WebControls.HorizontalAlign.Center;
             return __ctrl;
         }
@@ -523,7 +523,7 @@ namespace ASP {
             __ctrl.ID = "txt_reamt";
             __ctrl.CssClass = "txtheight txtcaps";
             ((System.Web.UI.IAttributeAccessor)(__ctrl)).SetAttribute("placeholder", "0.00");
-            __ctrl.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(129)))), ((int)(((byte)(247)))), ((int)(((byte)(216)))));
+            __ctrl.BackColor = System.Drawing.Color.FromArgb(129, 247, 216);
             ((System.Web.UI.IAttributeAccessor)(__ctrl)).SetAttribute("Style", "text-align: right");
             return __ctrl;
         }
@@ -536,7 +536,7 @@ namespace ASP {
             // Points at the page-level txt_reamt, not at a grid row. If that textbox is renamed or
             // moved, this ID has to change with it.
             __ctrl.TargetControlID = "txt_reamt";
-            __ctrl.FilterType = ((AjaxControlToolkit.FilterTypes)(System.Enum.ToObject(typeof(AjaxControlToolkit.FilterTypes), 3)));
+            __ctrl.FilterType = AjaxControlToolkit.FilterTypes.Custom | AjaxControlToolkit.FilterTypes.Numbers;
             __ctrl.ValidChars = ".";
             return __ctrl;
         }
@@ -591,7 +591,7 @@ namespace ASP {
             System.Web.UI.ITemplate __template_ItemTemplate = new System.Web.UI.CompiledBindableTemplateBuilder(new System.Web.UI.BuildTemplateMethod(this.__BuildControl__control165), null);
             __ctrl.ItemTemplate = __template_ItemTemplate;
             __ctrl.HeaderText = "S.No";
-            __ctrl.HeaderStyle.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(12)))), ((int)(((byte)(166)))), ((int)(((byte)(202)))));
+            __ctrl.HeaderStyle.BackColor = System.Drawing.Color.FromArgb(12, 166, 202);
             __ctrl.HeaderStyle.HorizontalAlign = System.Web.UI.WebControls.HorizontalAlign.Center;
             this.__BuildControl__control167(__ctrl.ItemStyle);
             return __ctrl;
@@ -648,7 +648,7 @@ namespace ASP {
             System.Web.UI.ITemplate __template_ItemTemplate = new System.Web.UI.CompiledBindableTemplateBuilder(new System.Web.UI.BuildTemplateMethod(this.__BuildControl__control169), null);
             __ctrl.ItemTemplate = __template_ItemTemplate;
             __ctrl.HeaderText = "Year/Semester";
-            __ctrl.HeaderStyle.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(12)))), ((int)(((byte)(166)))), ((int)(((byte)(202)))));
+            __ctrl.HeaderStyle.BackColor = System.Drawing.Color.FromArgb(12, 166, 202);
             __ctrl.HeaderStyle.HorizontalAlign = System.Web.UI.WebControls.HorizontalAlign.Center;
             return __ctrl;
         }
@@ -704,7 +704,7 @@ namespace ASP {
             System.Web.UI.ITemplate __template_ItemTemplate = new System.Web.UI.CompiledBindableTemplateBuilder(new System.Web.UI.BuildTemplateMethod(this.__BuildControl__control173), null);
             __ctrl.ItemTemplate = __template_ItemTemplate;
             __ctrl.HeaderText = "Header";
-            __ctrl.HeaderStyle.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(12)))), ((int)(((byte)(166)))), ((int)(((byte)(202)))));
+            __ctrl.HeaderStyle.BackColor = System.Drawing.Color.FromArgb(12, 166, 202);
             __ctrl.HeaderStyle.HorizontalAlign = System.Web.UI.WebControls.HorizontalAlign.Center;
             return __ctrl;
         }
@@ -760,7 +760,7 @@ namespace ASP {
             System.Web.UI.ITemplate __template_ItemTemplate = new System.Web.UI.CompiledBindableTemplateBuilder(new System.Web.UI.BuildTemplateMethod(this.__BuildControl__control177), null);
             __ctrl.ItemTemplate = __template_ItemTemplate;
             __ctrl.HeaderText = "Ledger";
-            __ctrl.HeaderStyle.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(12)))), ((int)(((byte)(166)))), ((int)(((byte)(202)))));
+            __ctrl.HeaderStyle.BackColor = System.Drawing.Color.FromArgb(12, 166, 202);
             __ctrl.HeaderStyle.HorizontalAlign = System.Web.UI.WebControls.HorizontalAlign.Center;
             return __ctrl;
         }
@@ -800,7 +800,7 @@ namespace ASP {
             System.Web.UI.ITemplate __template_ItemTemplate = new System.Web.UI.CompiledBindableTemplateBuilder(new System.Web.UI.BuildTemplateMethod(this.__BuildControl__control181), null);
             __ctrl.ItemTemplate = __template_ItemTemplate;
             __ctrl.HeaderText = "Fee Amount";
-            __ctrl.HeaderStyle.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(12)))), ((int)(((byte)(166)))), ((int)(((byte)(202)))));
+            __ctrl.HeaderStyle.BackColor = System.Drawing.Color.FromArgb(12, 166, 202);
             __ctrl.HeaderStyle.HorizontalAlign = System.Web.UI.WebControls.HorizontalAlign.Center;
             this.__BuildControl__control183(__ctrl.ItemStyle);
             return __ctrl;
@@ -841,7 +841,7 @@ namespace ASP {
             System.Web.UI.ITemplate __template_ItemTemplate = new System.Web.UI.CompiledBindableTemplateBuilder(new System.Web.UI.BuildTemplateMethod(this.__BuildControl__control185), null);
             __ctrl.ItemTemplate = __template_ItemTemplate;
             __ctrl.HeaderText = "Total Amount";
-            __ctrl.HeaderStyle.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(12)))), ((int)(((byte)(166)))), ((int)(((byte)(202)))));
+            __ctrl.HeaderStyle.BackColor = System.Drawing.Color.FromArgb(12, 166, 202);
             __ctrl.HeaderStyle.HorizontalAlign = System.Web.UI.WebControls.HorizontalAlign.Center;
             this.__BuildControl__control187(__ctrl.ItemStyle);
             return __ctrl;
@@ -882,7 +882,7 @@ namespace ASP {
             System.Web.UI.ITemplate __template_ItemTemplate = new System.Web.UI.CompiledBindableTemplateBuilder(new System.Web.UI.BuildTemplateMethod(this.__BuildControl__control189), null);
             __ctrl.ItemTemplate = __template_ItemTemplate;
             __ctrl.HeaderText = "Concession";
-            __ctrl.HeaderStyle.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(12)))), ((int)(((byte)(166)))), ((int)(((byte)(202)))));
+            __ctrl.HeaderStyle.BackColor = System.Drawing.Color.FromArgb(12, 166, 202);
             __ctrl.HeaderStyle.HorizontalAlign = System.Web.UI.WebControls.HorizontalAlign.Center;
             this.__BuildControl__control191(__ctrl.ItemStyle);
             return __ctrl;
