@@ -51,7 +51,7 @@ public class ReuseableCodeBehind
         }
     }
 
-    public DataTable select_method(string sql, params object[] values)
+    public DataTable GetTable(string sql, params object[] values)
     {
         return Run(sql, values, command =>
         {
@@ -89,7 +89,7 @@ public class ReuseableCodeBehind
         return value == null ? 0m : Convert.ToDecimal(value);
     }
 
-    public int update_method(string sql, params object[] values)
+    public int Execute(string sql, params object[] values)
     {
         return Run(sql, values, command => command.ExecuteNonQuery());
     }
@@ -122,7 +122,7 @@ public class ReuseableCodeBehind
     public void BindDropDown(ListControl list, string sql, params object[] values)
     {
         list.Items.Clear();
-        foreach (DataRow row in select_method(sql, values).Rows)
+        foreach (DataRow row in GetTable(sql, values).Rows)
             list.Items.Add(new ListItem(Convert.ToString(row[1]), Convert.ToString(row[0])));
     }
 }

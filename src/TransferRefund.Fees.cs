@@ -81,7 +81,7 @@ public partial class TransferRefund
     /// <summary>A student's allotment with the pay modes of his receipts and what was refunded.</summary>
     protected List<FeeRow> StudentFees(long appNo)
     {
-        return ToFeeRows(RCB.select_method(@"SELECT a.fee_category, " + FeeColumns + @", a.fee_amount, a.concession, a.total_amount, a.paid_amount,
+        return ToFeeRows(RCB.GetTable(@"SELECT a.fee_category, " + FeeColumns + @", a.fee_amount, a.concession, a.total_amount, a.paid_amount,
             (SELECT group_concat(DISTINCT r.pay_mode) FROM fee_receipt r WHERE r.app_no = a.app_no AND r.ledger_fk = a.ledger_fk AND r.fee_category = a.fee_category AND r.amount > 0) AS paymode,
             (SELECT ifnull(sum(f.amount), 0) FROM refund f WHERE f.app_no = a.app_no AND f.ledger_fk = a.ledger_fk AND f.fee_category = a.fee_category) AS refunded
             FROM fee_allot a JOIN fee_ledger l ON l.ledger_pk = a.ledger_fk JOIN fee_header h ON h.header_pk = l.header_fk
@@ -91,7 +91,7 @@ public partial class TransferRefund
     /// <summary>The fees a course charges for a batch and seat type, unpaid.</summary>
     protected List<FeeRow> CourseFees(string degree, string batch, string seatType)
     {
-        return ToFeeRows(RCB.select_method(@"SELECT m.fee_category, " + FeeColumns + @", m.fee_amount, 0 AS concession, m.fee_amount AS total_amount,
+        return ToFeeRows(RCB.GetTable(@"SELECT m.fee_category, " + FeeColumns + @", m.fee_amount, 0 AS concession, m.fee_amount AS total_amount,
             0 AS paid_amount, '' AS paymode, 0 AS refunded
             FROM fee_master m JOIN fee_ledger l ON l.ledger_pk = m.ledger_fk JOIN fee_header h ON h.header_pk = l.header_fk
             WHERE m.degree_code = @p0 AND m.batch = @p1 AND m.seat_type = @p2 ORDER BY m.rowid", degree, batch, seatType));
@@ -150,7 +150,7 @@ public partial class TransferRefund
         }
         foreach (FeeRow old in oldRows.Where(r => r.Paid > 0))
         {
-            HashSet<long> mapped = new HashSet<long>(RCB.select_method("SELECT to_ledger_fk FROM ledger_map WHERE from_ledger_fk = @p0", old.LedgerFk)
+            HashSet<long> mapped = new HashSet<long>(RCB.GetTable("SELECT to_ledger_fk FROM ledger_map WHERE from_ledger_fk = @p0", old.LedgerFk)
                 .Rows.Cast<DataRow>().Select(r => Convert.ToInt64(r[0])));
             List<FeeRow> into = newRows.Where(r => mapped.Contains(r.LedgerFk)).ToList();
             if (into.Count == 0)
@@ -173,7 +173,7 @@ public partial class TransferRefund
     {
         RCB.InTransaction(delegate
         {
-            DataRow student = RCB.select_method("SELECT roll_no, degree_code FROM student WHERE app_no = @p0", appNo).Rows[0];
+            DataRow student = RCB.GetTable("SELECT roll_no, degree_code FROM student WHERE app_no = @p0", appNo).Rows[0];
             string oldRoll = student["roll_no"] == DBNull.Value ? null : Convert.ToString(student["roll_no"]);
             string roll = string.IsNullOrEmpty(newRoll) ? oldRoll : newRoll;
             long into = target.ApplicationNo != 0 ? target.ApplicationNo : appNo;
@@ -183,21 +183,21 @@ public partial class TransferRefund
             List<FeeRow> oldRows = StudentFees(appNo);
             decimal moved = withoutFees ? 0m : oldRows.Sum(r => r.Paid);
             if (into == appNo)
-                RCB.update_method("UPDATE student SET college_code = @p0, degree_code = @p1, batch = @p2, sem = @p3, sec = @p4, seat_type = @p5, roll_no = @p6 WHERE app_no = @p7",
+                RCB.Execute("UPDATE student SET college_code = @p0, degree_code = @p1, batch = @p2, sem = @p3, sec = @p4, seat_type = @p5, roll_no = @p6 WHERE app_no = @p7",
                     target.College, target.Degree, target.Batch, target.Sem, target.Sec, target.SeatType, roll, appNo);
             else
             {
-                RCB.update_method("UPDATE student SET status = 'Transferred', roll_no = NULL WHERE app_no = @p0", appNo);
-                RCB.update_method("UPDATE student SET status = 'Admitted', roll_no = @p0 WHERE app_no = @p1", roll, into);
+                RCB.Execute("UPDATE student SET status = 'Transferred', roll_no = NULL WHERE app_no = @p0", appNo);
+                RCB.Execute("UPDATE student SET status = 'Admitted', roll_no = @p0 WHERE app_no = @p1", roll, into);
             }
             if (!withoutFees)
             {
                 foreach (FeeRow old in oldRows.Where(r => r.Paid > 0))
-                    RCB.update_method("INSERT INTO fee_receipt (app_no, ledger_fk, fee_category, receipt_date, amount, pay_mode) VALUES (@p0, @p1, @p2, @p3, @p4, 'Transfer')",
+                    RCB.Execute("INSERT INTO fee_receipt (app_no, ledger_fk, fee_category, receipt_date, amount, pay_mode) VALUES (@p0, @p1, @p2, @p3, @p4, 'Transfer')",
                         appNo, old.LedgerFk, old.Category, date, -old.Paid);
                 Dictionary<string, decimal> ownPaid = into == appNo ? new Dictionary<string, decimal>()
                     : StudentFees(into).GroupBy(r => r.LedgerFk + "|" + r.Category).ToDictionary(g => g.Key, g => g.Sum(r => r.Paid));
-                RCB.update_method("DELETE FROM fee_allot WHERE app_no = @p0 OR app_no = @p1", appNo, into);
+                RCB.Execute("DELETE FROM fee_allot WHERE app_no = @p0 OR app_no = @p1", appNo, into);
                 foreach (FeeRow row in newRows)
                 {
                     decimal paid = Math.Min(row.Paid, row.Total);
@@ -205,23 +205,23 @@ public partial class TransferRefund
                     ownPaid.TryGetValue(row.LedgerFk + "|" + row.Category, out own);
                     InsertAllotment(into, row, paid);
                     if (paid > own)
-                        RCB.update_method("INSERT INTO fee_receipt (app_no, ledger_fk, fee_category, receipt_date, amount, pay_mode) VALUES (@p0, @p1, @p2, @p3, @p4, 'Transfer')",
+                        RCB.Execute("INSERT INTO fee_receipt (app_no, ledger_fk, fee_category, receipt_date, amount, pay_mode) VALUES (@p0, @p1, @p2, @p3, @p4, 'Transfer')",
                             into, row.LedgerFk, row.Category, date, paid - own);
                 }
                 if (excess > 0)
-                    RCB.update_method("INSERT INTO excess (app_no, ledger_fk, amount, excess_date) VALUES (@p0, @p1, @p2, @p3)", into, excessLedger, excess, date);
+                    RCB.Execute("INSERT INTO excess (app_no, ledger_fk, amount, excess_date) VALUES (@p0, @p1, @p2, @p3)", into, excessLedger, excess, date);
             }
             else if (into == appNo)
                 foreach (FeeRow row in newRows)
                     InsertAllotment(into, row, 0m);
-            RCB.update_method(@"INSERT INTO student_transfer (app_no, new_app_no, from_degree, to_degree, old_roll_no, new_roll_no, transfer_date, amount)
+            RCB.Execute(@"INSERT INTO student_transfer (app_no, new_app_no, from_degree, to_degree, old_roll_no, new_roll_no, transfer_date, amount)
                 VALUES (@p0, @p1, @p2, @p3, @p4, @p5, @p6, @p7)", appNo, into, Convert.ToString(student["degree_code"]), toDegree, oldRoll, roll, date, moved);
         });
     }
 
     private void InsertAllotment(long appNo, FeeRow row, decimal paid)
     {
-        RCB.update_method(@"INSERT INTO fee_allot (app_no, ledger_fk, fee_category, fee_amount, concession, total_amount, paid_amount, bal_amount)
+        RCB.Execute(@"INSERT INTO fee_allot (app_no, ledger_fk, fee_category, fee_amount, concession, total_amount, paid_amount, bal_amount)
             VALUES (@p0, @p1, @p2, @p3, @p4, @p5, @p6, @p7)", appNo, row.LedgerFk, row.Category, row.Fee, row.Concession, row.Total, paid, row.Total - paid);
     }
 

@@ -227,7 +227,7 @@ public partial class TransferRefund : System.Web.UI.Page
     private DataRow FindStudent(string key, string value, string college, bool applicant)
     {
         string statuses = applicant ? "'Applied', 'Shortlisted', 'Wait to admit'" : "'Admitted'";
-        DataTable found = RCB.select_method(@"SELECT s.*, c.college_name, d.stream, d.course, d.department FROM student s
+        DataTable found = RCB.GetTable(@"SELECT s.*, c.college_name, d.stream, d.course, d.department FROM student s
             JOIN college c ON c.college_code = s.college_code JOIN degree d ON d.degree_code = s.degree_code
             WHERE s." + KeyColumn(key) + " = @p0 AND (@p1 IS NULL OR s.college_code = @p1) AND s.status IN (" + statuses + ")", value.Trim(), college);
         return found.Rows.Count == 0 ? null : found.Rows[0];
@@ -836,9 +836,9 @@ public partial class TransferRefund : System.Web.UI.Page
         }
         RCB.InTransaction(delegate
         {
-            RCB.update_method("DELETE FROM ledger_map WHERE from_ledger_fk = @p0", ddlfrledg.SelectedValue);
+            RCB.Execute("DELETE FROM ledger_map WHERE from_ledger_fk = @p0", ddlfrledg.SelectedValue);
             foreach (ListItem item in lstto.Items)
-                RCB.update_method("INSERT INTO ledger_map (from_ledger_fk, to_ledger_fk) VALUES (@p0, @p1)", ddlfrledg.SelectedValue, item.Value);
+                RCB.Execute("INSERT INTO ledger_map (from_ledger_fk, to_ledger_fk) VALUES (@p0, @p1)", ddlfrledg.SelectedValue, item.Value);
         });
         LedgerAlert("Ledger mapping saved");
     }
@@ -946,7 +946,7 @@ public partial class TransferRefund : System.Web.UI.Page
     protected void btn_go1_Click(object sender, EventArgs e)
     {
         HideStudentList();
-        DataTable students = RCB.select_method(@"SELECT s.app_no, ifnull(s.roll_no, s.app_form_no) AS number, s.name, d.course || ' - ' || d.department AS degree, s.sem
+        DataTable students = RCB.GetTable(@"SELECT s.app_no, ifnull(s.roll_no, s.app_form_no) AS number, s.name, d.course || ' - ' || d.department AS degree, s.sem
             FROM student s JOIN degree d ON d.degree_code = s.degree_code
             WHERE s.degree_code = @p0 AND s.batch = @p1 AND s.sem = @p2 AND s.status = @p3 ORDER BY s.app_no",
             ddl_branch1.SelectedValue, ddl_batch1.SelectedValue, ddl_sem1.SelectedValue, ddl_stType1.SelectedValue);
@@ -1044,13 +1044,13 @@ public partial class TransferRefund : System.Web.UI.Page
         }
         RCB.InTransaction(delegate
         {
-            RCB.update_method("UPDATE student SET status = 'Discontinued' WHERE app_no = @p0", AppNo);
-            RCB.update_method("INSERT INTO student_discontinue (app_no, discontinue_date, without_fees) VALUES (@p0, @p1, @p2)", AppNo, date, cbdisWithoutFees.Checked ? 1 : 0);
+            RCB.Execute("UPDATE student SET status = 'Discontinued' WHERE app_no = @p0", AppNo);
+            RCB.Execute("INSERT INTO student_discontinue (app_no, discontinue_date, without_fees) VALUES (@p0, @p1, @p2)", AppNo, date, cbdisWithoutFees.Checked ? 1 : 0);
             dscount = dscountchk = 0;
             if (cbdisWithoutFees.Checked)
             {
                 dscountchk = Convert.ToInt32(RCB.GetScalar("SELECT count(*) FROM fee_allot WHERE app_no = @p0", AppNo));
-                dscount = RCB.update_method("UPDATE fee_allot SET total_amount = paid_amount, bal_amount = 0 WHERE app_no = @p0 AND bal_amount > 0", AppNo);
+                dscount = RCB.Execute("UPDATE fee_allot SET total_amount = paid_amount, bal_amount = 0 WHERE app_no = @p0 AND bal_amount > 0", AppNo);
             }
         });
         string name = txt_name.Text;
@@ -1187,7 +1187,7 @@ public partial class TransferRefund : System.Web.UI.Page
         {
             for (int i = 0; i < refunds.Count; i++)
                 if (refunds[i] > 0)
-                    rfcount += RCB.update_method(@"INSERT INTO refund (app_no, ledger_fk, fee_category, amount, refund_date, paid_from_ledger_fk) VALUES (@p0, @p1, @p2, @p3, @p4, @p5)",
+                    rfcount += RCB.Execute(@"INSERT INTO refund (app_no, ledger_fk, fee_category, amount, refund_date, paid_from_ledger_fk) VALUES (@p0, @p1, @p2, @p3, @p4, @p5)",
                         RefundAppNo, rows[i].LedgerFk, rows[i].Category, refunds[i], date, chk_refCommon.Checked ? (object)ddl_refledger.SelectedValue : rows[i].LedgerFk);
         });
         BindRefundGrid();
@@ -1196,7 +1196,7 @@ public partial class TransferRefund : System.Web.UI.Page
 
     protected void btnHistory_Click(object sender, EventArgs e)
     {
-        DataTable receipts = RCB.select_method(@"SELECT r.receipt_date AS Date, h.header_name AS Header, l.ledger_name AS Ledger, r.fee_category AS ""Year/Sem"",
+        DataTable receipts = RCB.GetTable(@"SELECT r.receipt_date AS Date, h.header_name AS Header, l.ledger_name AS Ledger, r.fee_category AS ""Year/Sem"",
             printf('%.2f', r.amount) AS Amount, r.pay_mode AS ""Pay Mode"" FROM fee_receipt r JOIN fee_ledger l ON l.ledger_pk = r.ledger_fk JOIN fee_header h ON h.header_pk = l.header_fk
             WHERE r.app_no = @p0 ORDER BY r.receipt_date, r.receipt_pk", RefundAppNo);
         // Every column is text, so the grid generates a column for each.
@@ -1215,7 +1215,7 @@ public partial class TransferRefund : System.Web.UI.Page
     private static string[] Suggest(string sql, string prefixText, int count)
     {
         ReuseableCodeBehind data = new ReuseableCodeBehind();
-        return data.select_method(sql, (prefixText ?? "") + "%", count).Rows.Cast<DataRow>().Select(r => Convert.ToString(r[0])).ToArray();
+        return data.GetTable(sql, (prefixText ?? "") + "%", count).Rows.Cast<DataRow>().Select(r => Convert.ToString(r[0])).ToArray();
     }
 
     [System.Web.Services.WebMethod]
