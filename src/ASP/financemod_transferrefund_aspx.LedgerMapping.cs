@@ -681,8 +681,6 @@ namespace ASP {
         public void __DataBinding__control228(object sender, System.EventArgs e) {
             System.Web.UI.WebControls.Label @__ctrl;
             @__ctrl = ((System.Web.UI.WebControls.Label)(sender));
-            object Container;
-            Container = ((System.Web.UI.IDataItemContainer)(@__ctrl.BindingContainer));
             @__ctrl.Text = System.Convert.ToString(this.Eval("Sno"), System.Globalization.CultureInfo.CurrentCulture);
         }
         
@@ -768,8 +766,6 @@ namespace ASP {
         public void __DataBinding__control233(object sender, System.EventArgs e) {
             System.Web.UI.WebControls.Label @__ctrl;
             @__ctrl = ((System.Web.UI.WebControls.Label)(sender));
-            object Container;
-            Container = ((System.Web.UI.IDataItemContainer)(@__ctrl.BindingContainer));
             @__ctrl.Text = System.Convert.ToString(this.Eval("paymode"), System.Globalization.CultureInfo.CurrentCulture);
         }
         
@@ -828,8 +824,6 @@ namespace ASP {
         public void __DataBinding__control236(object sender, System.EventArgs e) {
             System.Web.UI.WebControls.Label @__ctrl;
             @__ctrl = ((System.Web.UI.WebControls.Label)(sender));
-            object Container;
-            Container = ((System.Web.UI.IDataItemContainer)(@__ctrl.BindingContainer));
             @__ctrl.Text = System.Convert.ToString(this.Eval("YearSem"), System.Globalization.CultureInfo.CurrentCulture);
         }
 

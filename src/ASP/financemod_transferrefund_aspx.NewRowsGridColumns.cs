@@ -70,8 +70,6 @@ namespace ASP {
         
         public void __DataBinding__control285(object sender, System.EventArgs e) {
             global::System.Web.UI.WebControls.Label target = ((global::System.Web.UI.WebControls.Label)(sender));
-            System.Web.UI.Control __container;
-            __container = ((System.Web.UI.Control)(((global::System.Web.UI.IDataItemContainer)(target.BindingContainer))));
             target.Text = System.Convert.ToString(this.Eval("YearSem"), global::System.Globalization.CultureInfo.CurrentCulture);
         }
         
@@ -90,8 +88,6 @@ namespace ASP {
         
         public void __DataBinding__control286(object sender, System.EventArgs e) {
             global::System.Web.UI.WebControls.Label target = ((global::System.Web.UI.WebControls.Label)(sender));
-            System.Web.UI.Control __container;
-            __container = ((System.Web.UI.Control)(((global::System.Web.UI.IDataItemContainer)(target.BindingContainer))));
             target.Text = System.Convert.ToString(this.Eval("FeeCategory"), global::System.Globalization.CultureInfo.CurrentCulture);
         }
         
@@ -137,8 +133,6 @@ namespace ASP {
         
         public void __DataBinding__control289(object sender, System.EventArgs e) {
             global::System.Web.UI.WebControls.Label target = ((global::System.Web.UI.WebControls.Label)(sender));
-            System.Web.UI.Control __container;
-            __container = ((System.Web.UI.Control)(((global::System.Web.UI.IDataItemContainer)(target.BindingContainer))));
             target.Text = System.Convert.ToString(this.Eval("Header"), global::System.Globalization.CultureInfo.CurrentCulture);
         }
         
@@ -157,8 +151,6 @@ namespace ASP {
         
         public void __DataBinding__control290(object sender, System.EventArgs e) {
             global::System.Web.UI.WebControls.Label target = ((global::System.Web.UI.WebControls.Label)(sender));
-            System.Web.UI.Control __container;
-            __container = ((System.Web.UI.Control)(((global::System.Web.UI.IDataItemContainer)(target.BindingContainer))));
             target.Text = System.Convert.ToString(this.Eval("HeaderFk"), global::System.Globalization.CultureInfo.CurrentCulture);
         }
         
@@ -204,8 +196,6 @@ namespace ASP {
         
         public void __DataBinding__control293(object sender, System.EventArgs e) {
             global::System.Web.UI.WebControls.Label target = ((global::System.Web.UI.WebControls.Label)(sender));
-            System.Web.UI.Control __container;
-            __container = ((System.Web.UI.Control)(((global::System.Web.UI.IDataItemContainer)(target.BindingContainer))));
             target.Text = System.Convert.ToString(this.Eval("Ledger"), global::System.Globalization.CultureInfo.CurrentCulture);
         }
         
@@ -224,8 +214,6 @@ namespace ASP {
         
         public void __DataBinding__control294(object sender, System.EventArgs e) {
             global::System.Web.UI.WebControls.Label target = ((global::System.Web.UI.WebControls.Label)(sender));
-            System.Web.UI.Control __container;
-            __container = ((System.Web.UI.Control)(((global::System.Web.UI.IDataItemContainer)(target.BindingContainer))));
             target.Text = System.Convert.ToString(this.Eval("LedgerFk"), global::System.Globalization.CultureInfo.CurrentCulture);
         }
         
@@ -271,8 +259,6 @@ namespace ASP {
         
         public void __DataBinding__control297(object sender, System.EventArgs e) {
             global::System.Web.UI.WebControls.Label target = ((global::System.Web.UI.WebControls.Label)(sender));
-            System.Web.UI.Control __container;
-            __container = ((System.Web.UI.Control)(((global::System.Web.UI.IDataItemContainer)(target.BindingContainer))));
             target.Text = System.Convert.ToString(this.Eval("Total"), global::System.Globalization.CultureInfo.CurrentCulture);
         }
         
@@ -320,8 +306,6 @@ namespace ASP {
         
         public void __DataBinding__control301(object sender, System.EventArgs e) {
             global::System.Web.UI.WebControls.Label target = ((global::System.Web.UI.WebControls.Label)(sender));
-            System.Web.UI.Control __container;
-            __container = ((System.Web.UI.Control)(((global::System.Web.UI.IDataItemContainer)(target.BindingContainer))));
             target.Text = System.Convert.ToString(this.Eval("FeeAmt"), global::System.Globalization.CultureInfo.CurrentCulture);
         }
         
@@ -369,8 +353,6 @@ namespace ASP {
         
         public void __DataBinding__control305(object sender, System.EventArgs e) {
             global::System.Web.UI.WebControls.Label target = ((global::System.Web.UI.WebControls.Label)(sender));
-            System.Web.UI.Control __container;
-            __container = ((System.Web.UI.Control)(((global::System.Web.UI.IDataItemContainer)(target.BindingContainer))));
             target.Text = System.Convert.ToString(this.Eval("Concession"), global::System.Globalization.CultureInfo.CurrentCulture);
         }
         

@@ -38,12 +38,7 @@ namespace ASP {
         
         public void __DataBinding__control237(object sender, System.EventArgs e) {
             System.Web.UI.WebControls.Label target;
-            System.Web.UI.IDataItemContainer container;
             target = ((System.Web.UI.WebControls.Label)(sender));
-            // This cast requires the label's binding container to implement IDataItemContainer, as
-            // a GridView row does. Bound anywhere else, it throws InvalidCastException before Text
-            // is set.
-            container = ((System.Web.UI.IDataItemContainer)(target.BindingContainer));
             // Eval reads FeeCategory from the data item currently being bound. The data source
             // must expose a column or property with exactly that name, or binding throws
             // HttpException. A null or DBNull value becomes an empty string.
@@ -117,9 +112,7 @@ namespace ASP {
         
         public void __DataBinding__control240(object sender, System.EventArgs e) {
             System.Web.UI.WebControls.Label target;
-            System.Web.UI.IDataItemContainer container;
             target = ((System.Web.UI.WebControls.Label)(sender));
-            container = ((System.Web.UI.IDataItemContainer)(target.BindingContainer));
             // Eval reads Header from the current row's data item. The data source needs a column
             // or property with exactly this name, and null or DBNull shows as an empty string.
             target.Text = System.Convert.ToString(this.Eval("Header"), global::System.Globalization.CultureInfo.CurrentCulture);
@@ -144,9 +137,7 @@ namespace ASP {
         
         public void __DataBinding__control241(object sender, System.EventArgs e) {
             System.Web.UI.WebControls.Label target;
-            System.Web.UI.IDataItemContainer container;
             target = ((System.Web.UI.WebControls.Label)(sender));
-            container = ((System.Web.UI.IDataItemContainer)(target.BindingContainer));
             // Eval reads HeaderFk. A missing column throws HttpException at bind time, even though
             // the label is hidden.
             target.Text = System.Convert.ToString(this.Eval("HeaderFk"), global::System.Globalization.CultureInfo.CurrentCulture);
@@ -209,9 +200,7 @@ namespace ASP {
         
         public void __DataBinding__control244(object sender, System.EventArgs e) {
             System.Web.UI.WebControls.Label target;
-            System.Web.UI.IDataItemContainer container;
             target = ((System.Web.UI.WebControls.Label)(sender));
-            container = ((System.Web.UI.IDataItemContainer)(target.BindingContainer));
             // Eval reads Ledger from the current row. Null or DBNull becomes an empty string.
             target.Text = System.Convert.ToString(this.Eval("Ledger"), global::System.Globalization.CultureInfo.CurrentCulture);
         }
@@ -235,9 +224,7 @@ namespace ASP {
         
         public void __DataBinding__control245(object sender, System.EventArgs e) {
             System.Web.UI.WebControls.Label target;
-            System.Web.UI.IDataItemContainer container;
             target = ((System.Web.UI.WebControls.Label)(sender));
-            container = ((System.Web.UI.IDataItemContainer)(target.BindingContainer));
             // Eval reads LedgerFk. It is bound even though the label is hidden, so the column must
             // exist in the data source.
             target.Text = System.Convert.ToString(this.Eval("LedgerFk"), global::System.Globalization.CultureInfo.CurrentCulture);
@@ -296,9 +283,7 @@ namespace ASP {
         
         public void __DataBinding__control248(object sender, System.EventArgs e) {
             System.Web.UI.WebControls.Label target;
-            System.Web.UI.IDataItemContainer container;
             target = ((System.Web.UI.WebControls.Label)(sender));
-            container = ((System.Web.UI.IDataItemContainer)(target.BindingContainer));
             // Numbers are formatted with the server's current culture. A decimal 1250.5 shows as
             // "1250.5" under en-US but "1250,5" under de-DE, so anything that parses this Text
             // back must use the same culture.
@@ -369,9 +354,7 @@ namespace ASP {
         
         public void __DataBinding__control252(object sender, System.EventArgs e) {
             System.Web.UI.WebControls.Label target;
-            System.Web.UI.IDataItemContainer container;
             target = ((System.Web.UI.WebControls.Label)(sender));
-            container = ((System.Web.UI.IDataItemContainer)(target.BindingContainer));
             // Eval reads FeeAmt, formatted with the current culture. Null or DBNull shows as an
             // empty cell.
             target.Text = System.Convert.ToString(this.Eval("FeeAmt"), global::System.Globalization.CultureInfo.CurrentCulture);
@@ -438,9 +421,7 @@ namespace ASP {
         
         public void __DataBinding__control256(object sender, System.EventArgs e) {
             System.Web.UI.WebControls.Label target;
-            System.Web.UI.IDataItemContainer container;
             target = ((System.Web.UI.WebControls.Label)(sender));
-            container = ((System.Web.UI.IDataItemContainer)(target.BindingContainer));
             // Eval reads Concession with the current culture. A culture that uses a comma decimal
             // separator shows 75.5 as "75,5".
             target.Text = System.Convert.ToString(this.Eval("Concession"), global::System.Globalization.CultureInfo.CurrentCulture);
@@ -506,9 +487,7 @@ namespace ASP {
         
         public void __DataBinding__control260(object sender, System.EventArgs e) {
             System.Web.UI.WebControls.Label target;
-            System.Web.UI.IDataItemContainer container;
             target = ((System.Web.UI.WebControls.Label)(sender));
-            container = ((System.Web.UI.IDataItemContainer)(target.BindingContainer));
             // Eval reads Paid with the current culture. Null or DBNull leaves the cell empty
             // rather than showing 0.
             target.Text = System.Convert.ToString(this.Eval("Paid"), global::System.Globalization.CultureInfo.CurrentCulture);
@@ -574,9 +553,7 @@ namespace ASP {
         
         public void __DataBinding__control264(object sender, System.EventArgs e) {
             System.Web.UI.WebControls.Label target;
-            System.Web.UI.IDataItemContainer container;
             target = ((System.Web.UI.WebControls.Label)(sender));
-            container = ((System.Web.UI.IDataItemContainer)(target.BindingContainer));
             // Eval reads Balance with the current culture. The text is shown as the data source
             // gives it, so a negative value keeps its minus sign.
             target.Text = System.Convert.ToString(this.Eval("Balance"), global::System.Globalization.CultureInfo.CurrentCulture);
@@ -930,9 +907,7 @@ namespace ASP {
         
         public void __DataBinding__control278(object sender, System.EventArgs e) {
             System.Web.UI.WebControls.Label target;
-            System.Web.UI.IDataItemContainer container;
             target = ((System.Web.UI.WebControls.Label)(sender));
-            container = ((System.Web.UI.IDataItemContainer)(target.BindingContainer));
             // Eval reads Sno from the current data item. A missing Sno column throws HttpException
             // when the row is bound.
             target.Text = System.Convert.ToString(this.Eval("Sno"), global::System.Globalization.CultureInfo.CurrentCulture);

@@ -181,9 +181,7 @@ namespace ASP
         
         public void __DataBinding__control19(object sender, System.EventArgs e) {
             System.Web.UI.WebControls.Label Target;
-            System.Web.UI.IDataItemContainer Container;
             Target = ((System.Web.UI.WebControls.Label)(sender));
-            Container = ((System.Web.UI.IDataItemContainer)(Target.BindingContainer));
             Target.Text = System.Convert.ToString(this.Eval("paymode"), System.Globalization.CultureInfo.CurrentCulture);
         }
 
@@ -204,9 +202,7 @@ namespace ASP
         
         public void __DataBinding__control18(object sender, System.EventArgs e) {
             System.Web.UI.WebControls.Label Target;
-            System.Web.UI.IDataItemContainer Container;
             Target = ((System.Web.UI.WebControls.Label)(sender));
-            Container = ((System.Web.UI.IDataItemContainer)(Target.BindingContainer));
             Target.Text = System.Convert.ToString(this.Eval("Sno"), System.Globalization.CultureInfo.CurrentCulture);
         }
 
@@ -255,9 +251,7 @@ namespace ASP
         
         public void __DataBinding__control23(object sender, System.EventArgs e) {
             System.Web.UI.WebControls.Label Target;
-            System.Web.UI.IDataItemContainer Container;
             Target = ((System.Web.UI.WebControls.Label)(sender));
-            Container = ((System.Web.UI.IDataItemContainer)(Target.BindingContainer));
             Target.Text = System.Convert.ToString(this.Eval("YearSem"), System.Globalization.CultureInfo.CurrentCulture);
         }
 
@@ -275,9 +269,7 @@ namespace ASP
         
         public void __DataBinding__control24(object sender, System.EventArgs e) {
             System.Web.UI.WebControls.Label Target;
-            System.Web.UI.IDataItemContainer Container;
             Target = ((System.Web.UI.WebControls.Label)(sender));
-            Container = ((System.Web.UI.IDataItemContainer)(Target.BindingContainer));
             Target.Text = System.Convert.ToString(this.Eval("FeeCategory"), System.Globalization.CultureInfo.CurrentCulture);
         }
 
@@ -324,9 +316,7 @@ namespace ASP
         
         public void __DataBinding__control27(object sender, System.EventArgs e) {
             System.Web.UI.WebControls.Label Target;
-            System.Web.UI.IDataItemContainer Container;
             Target = ((System.Web.UI.WebControls.Label)(sender));
-            Container = ((System.Web.UI.IDataItemContainer)(Target.BindingContainer));
             Target.Text = System.Convert.ToString(this.Eval("Header"), System.Globalization.CultureInfo.CurrentCulture);
         }
 
@@ -344,9 +334,7 @@ namespace ASP
         
         public void __DataBinding__control28(object sender, System.EventArgs e) {
             System.Web.UI.WebControls.Label Target;
-            System.Web.UI.IDataItemContainer Container;
             Target = ((System.Web.UI.WebControls.Label)(sender));
-            Container = ((System.Web.UI.IDataItemContainer)(Target.BindingContainer));
             Target.Text = System.Convert.ToString(this.Eval("HeaderFk"), System.Globalization.CultureInfo.CurrentCulture);
         }
 
@@ -391,9 +379,7 @@ namespace ASP
         
         public void __DataBinding__control31(object sender, System.EventArgs e) {
             System.Web.UI.WebControls.Label Target;
-            System.Web.UI.IDataItemContainer Container;
             Target = ((System.Web.UI.WebControls.Label)(sender));
-            Container = ((System.Web.UI.IDataItemContainer)(Target.BindingContainer));
             Target.Text = System.Convert.ToString(this.Eval("Ledger"), System.Globalization.CultureInfo.CurrentCulture);
         }
 
@@ -411,9 +397,7 @@ namespace ASP
         
         public void __DataBinding__control32(object sender, System.EventArgs e) {
             System.Web.UI.WebControls.Label Target;
-            System.Web.UI.IDataItemContainer Container;
             Target = ((System.Web.UI.WebControls.Label)(sender));
-            Container = ((System.Web.UI.IDataItemContainer)(Target.BindingContainer));
             Target.Text = System.Convert.ToString(this.Eval("LedgerFk"), System.Globalization.CultureInfo.CurrentCulture);
         }
 
@@ -458,9 +442,7 @@ namespace ASP
         
         public void __DataBinding__control35(object sender, System.EventArgs e) {
             System.Web.UI.WebControls.Label Target;
-            System.Web.UI.IDataItemContainer Container;
             Target = ((System.Web.UI.WebControls.Label)(sender));
-            Container = ((System.Web.UI.IDataItemContainer)(Target.BindingContainer));
             Target.Text = System.Convert.ToString(this.Eval("Total"), System.Globalization.CultureInfo.CurrentCulture);
         }
 
@@ -506,9 +488,7 @@ namespace ASP
         
         public void __DataBinding__control39(object sender, System.EventArgs e) {
             System.Web.UI.WebControls.Label Target;
-            System.Web.UI.IDataItemContainer Container;
             Target = ((System.Web.UI.WebControls.Label)(sender));
-            Container = ((System.Web.UI.IDataItemContainer)(Target.BindingContainer));
             Target.Text = System.Convert.ToString(this.Eval("FeeAmt"), System.Globalization.CultureInfo.CurrentCulture);
         }
 
@@ -554,9 +534,7 @@ namespace ASP
         
         public void __DataBinding__control43(object sender, System.EventArgs e) {
             System.Web.UI.WebControls.Label Target;
-            System.Web.UI.IDataItemContainer Container;
             Target = ((System.Web.UI.WebControls.Label)(sender));
-            Container = ((System.Web.UI.IDataItemContainer)(Target.BindingContainer));
             Target.Text = System.Convert.ToString(this.Eval("Concession"), System.Globalization.CultureInfo.CurrentCulture);
         }
 
@@ -602,9 +580,7 @@ namespace ASP
         
         public void __DataBinding__control47(object sender, System.EventArgs e) {
             System.Web.UI.WebControls.Label Target;
-            System.Web.UI.IDataItemContainer Container;
             Target = ((System.Web.UI.WebControls.Label)(sender));
-            Container = ((System.Web.UI.IDataItemContainer)(Target.BindingContainer));
             Target.Text = System.Convert.ToString(this.Eval("Paid"), System.Globalization.CultureInfo.CurrentCulture);
         }
 
@@ -650,9 +626,7 @@ namespace ASP
         
         public void __DataBinding__control51(object sender, System.EventArgs e) {
             System.Web.UI.WebControls.Label Target;
-            System.Web.UI.IDataItemContainer Container;
             Target = ((System.Web.UI.WebControls.Label)(sender));
-            Container = ((System.Web.UI.IDataItemContainer)(Target.BindingContainer));
             Target.Text = System.Convert.ToString(this.Eval("Balance"), System.Globalization.CultureInfo.CurrentCulture);
         }
 

@@ -15,7 +15,6 @@ namespace ASP {
         
         public void __DataBinding__control194(object sender, System.EventArgs e) {
             System.Web.UI.WebControls.Label target = ((System.Web.UI.WebControls.Label)(sender));
-            System.Web.UI.IDataItemContainer container = ((System.Web.UI.IDataItemContainer)(target.BindingContainer));
             // Eval reads the RefundAmt field of the row's data item. The data source must supply a
             // field by that name or binding fails for the row. Convert.ToString formats with the
             // server's current culture, so 1234.5 shows as "1234,5" under a culture that uses a
@@ -67,7 +66,6 @@ namespace ASP {
         
         public void __DataBinding__control198(object sender, System.EventArgs e) {
             System.Web.UI.WebControls.Label target = ((System.Web.UI.WebControls.Label)(sender));
-            System.Web.UI.IDataItemContainer container = ((System.Web.UI.IDataItemContainer)(target.BindingContainer));
             // Reads the Paid field of the row's data item, formatted with the current culture like
             // the other amount labels. A null or DBNull value shows as empty text.
             target.Text = System.Convert.ToString(this.Eval("Paid"), System.Globalization.CultureInfo.CurrentCulture);
@@ -107,7 +105,6 @@ namespace ASP {
         
         public void __DataBinding__control202(object sender, System.EventArgs e) {
             System.Web.UI.WebControls.Label target = ((System.Web.UI.WebControls.Label)(sender));
-            System.Web.UI.IDataItemContainer container = ((System.Web.UI.IDataItemContainer)(target.BindingContainer));
             // Reads the Balance field of the row's data item. This is display text only: the label
             // keeps whatever the data source holds, with no rounding or formatting applied here.
             target.Text = System.Convert.ToString(this.Eval("Balance"), System.Globalization.CultureInfo.CurrentCulture);
@@ -568,7 +565,6 @@ namespace ASP {
 
         public void __DataBinding__control166(object sender, System.EventArgs e) {
             System.Web.UI.WebControls.Label target = ((System.Web.UI.WebControls.Label)(sender));
-            System.Web.UI.IDataItemContainer container = ((System.Web.UI.IDataItemContainer)(target.BindingContainer));
             target.Text = System.Convert.ToString(this.Eval("Sno"), System.Globalization.CultureInfo.CurrentCulture);
         }
 
@@ -609,7 +605,6 @@ namespace ASP {
 
         public void __DataBinding__control170(object sender, System.EventArgs e) {
             System.Web.UI.WebControls.Label target = ((System.Web.UI.WebControls.Label)(sender));
-            System.Web.UI.IDataItemContainer container = ((System.Web.UI.IDataItemContainer)(target.BindingContainer));
             target.Text = System.Convert.ToString(this.Eval("YearSem"), System.Globalization.CultureInfo.CurrentCulture);
         }
 
@@ -626,7 +621,6 @@ namespace ASP {
 
         public void __DataBinding__control171(object sender, System.EventArgs e) {
             System.Web.UI.WebControls.Label target = ((System.Web.UI.WebControls.Label)(sender));
-            System.Web.UI.IDataItemContainer container = ((System.Web.UI.IDataItemContainer)(target.BindingContainer));
             target.Text = System.Convert.ToString(this.Eval("FeeCategory"), System.Globalization.CultureInfo.CurrentCulture);
         }
 
@@ -665,7 +659,6 @@ namespace ASP {
 
         public void __DataBinding__control174(object sender, System.EventArgs e) {
             System.Web.UI.WebControls.Label target = ((System.Web.UI.WebControls.Label)(sender));
-            System.Web.UI.IDataItemContainer container = ((System.Web.UI.IDataItemContainer)(target.BindingContainer));
             target.Text = System.Convert.ToString(this.Eval("Header"), System.Globalization.CultureInfo.CurrentCulture);
         }
 
@@ -682,7 +675,6 @@ namespace ASP {
 
         public void __DataBinding__control175(object sender, System.EventArgs e) {
             System.Web.UI.WebControls.Label target = ((System.Web.UI.WebControls.Label)(sender));
-            System.Web.UI.IDataItemContainer container = ((System.Web.UI.IDataItemContainer)(target.BindingContainer));
             target.Text = System.Convert.ToString(this.Eval("HeaderFk"), System.Globalization.CultureInfo.CurrentCulture);
         }
 
@@ -721,7 +713,6 @@ namespace ASP {
 
         public void __DataBinding__control178(object sender, System.EventArgs e) {
             System.Web.UI.WebControls.Label target = ((System.Web.UI.WebControls.Label)(sender));
-            System.Web.UI.IDataItemContainer container = ((System.Web.UI.IDataItemContainer)(target.BindingContainer));
             target.Text = System.Convert.ToString(this.Eval("Ledger"), System.Globalization.CultureInfo.CurrentCulture);
         }
 
@@ -738,7 +729,6 @@ namespace ASP {
 
         public void __DataBinding__control179(object sender, System.EventArgs e) {
             System.Web.UI.WebControls.Label target = ((System.Web.UI.WebControls.Label)(sender));
-            System.Web.UI.IDataItemContainer container = ((System.Web.UI.IDataItemContainer)(target.BindingContainer));
             target.Text = System.Convert.ToString(this.Eval("LedgerFk"), System.Globalization.CultureInfo.CurrentCulture);
         }
 
@@ -777,7 +767,6 @@ namespace ASP {
 
         public void __DataBinding__control182(object sender, System.EventArgs e) {
             System.Web.UI.WebControls.Label target = ((System.Web.UI.WebControls.Label)(sender));
-            System.Web.UI.IDataItemContainer container = ((System.Web.UI.IDataItemContainer)(target.BindingContainer));
             target.Text = System.Convert.ToString(this.Eval("Total"), System.Globalization.CultureInfo.CurrentCulture);
         }
 
@@ -818,7 +807,6 @@ namespace ASP {
 
         public void __DataBinding__control186(object sender, System.EventArgs e) {
             System.Web.UI.WebControls.Label target = ((System.Web.UI.WebControls.Label)(sender));
-            System.Web.UI.IDataItemContainer container = ((System.Web.UI.IDataItemContainer)(target.BindingContainer));
             target.Text = System.Convert.ToString(this.Eval("FeeAmt"), System.Globalization.CultureInfo.CurrentCulture);
         }
 
@@ -859,7 +847,6 @@ namespace ASP {
 
         public void __DataBinding__control190(object sender, System.EventArgs e) {
             System.Web.UI.WebControls.Label target = ((System.Web.UI.WebControls.Label)(sender));
-            System.Web.UI.IDataItemContainer container = ((System.Web.UI.IDataItemContainer)(target.BindingContainer));
             target.Text = System.Convert.ToString(this.Eval("Concession"), System.Globalization.CultureInfo.CurrentCulture);
         }
 
